@@ -139,7 +139,7 @@ namespace SpriteTool
 
                 // Set only on success; TextureOneDot can make sure pixel (0,0) of this file is
                 // white.
-                m_strOneDot = Application.StartupPath + "\\Res\\oneDot.bmp";
+                m_strOneDot = Application.StartupPath + "/Res/oneDot.bmp";
             }
 		}
 

@@ -118,27 +118,27 @@ namespace SpriteTool
 		
 
 		//!< 커서
-		public Cursor spoidCursor = new Cursor(Application.StartupPath + @"\Res\Cursor1.cur");
-		public Cursor layerCursor = new Cursor(Application.StartupPath + @"\Res\Layer.cur");
-		public Cursor arrowCursor = new Cursor(Application.StartupPath + @"\Res\Arrow.cur");
-		public Cursor shiftCursor = new Cursor(Application.StartupPath + @"\Res\Shift.cur");
+		public Cursor spoidCursor = new Cursor(Application.StartupPath + @"/Res/Cursor1.cur");
+		public Cursor layerCursor = new Cursor(Application.StartupPath + @"/Res/Layer.cur");
+		public Cursor arrowCursor = new Cursor(Application.StartupPath + @"/Res/Arrow.cur");
+		public Cursor shiftCursor = new Cursor(Application.StartupPath + @"/Res/Shift.cur");
 
 		//!< 화살표 비트맵
-		public Bitmap bm_ArrowS = new Bitmap(Application.StartupPath + @"\Res\ArrowS.bmp");
-		public Bitmap bm_ArrowS_Select = new Bitmap(Application.StartupPath + @"\Res\ArrowS_Edit.bmp");
-		public Bitmap bm_ArrowE = new Bitmap(Application.StartupPath + @"\Res\ArrowEnd.bmp");
-		public Bitmap bm_ArrowE_Select = new Bitmap(Application.StartupPath + @"\Res\ArrowEnd_Edit.bmp");
-		public Bitmap bm_Add = new Bitmap(Application.StartupPath + @"\Res\Add.bmp");
+		public Bitmap bm_ArrowS = new Bitmap(Application.StartupPath + @"/Res/ArrowS.bmp");
+		public Bitmap bm_ArrowS_Select = new Bitmap(Application.StartupPath + @"/Res/ArrowS_Edit.bmp");
+		public Bitmap bm_ArrowE = new Bitmap(Application.StartupPath + @"/Res/ArrowEnd.bmp");
+		public Bitmap bm_ArrowE_Select = new Bitmap(Application.StartupPath + @"/Res/ArrowEnd_Edit.bmp");
+		public Bitmap bm_Add = new Bitmap(Application.StartupPath + @"/Res/Add.bmp");
 
 		//!< 이벤트 표시물
-		public Bitmap bm_Event = new Bitmap(Application.StartupPath + @"\Res\Event.bmp");
-		public Bitmap bm_Event_s = new Bitmap(Application.StartupPath + @"\Res\Event_s.bmp");
+		public Bitmap bm_Event = new Bitmap(Application.StartupPath + @"/Res/Event.bmp");
+		public Bitmap bm_Event_s = new Bitmap(Application.StartupPath + @"/Res/Event_s.bmp");
 
 		//!< 트리 아이콘
-		public Bitmap bm_Icon_image = new Bitmap(Application.StartupPath + @"\Res\Icon_image.bmp");
-		public Bitmap bm_Icon_event = new Bitmap(Application.StartupPath + @"\Res\Icon_event.bmp");
-		public Bitmap bm_Icon_slot = new Bitmap(Application.StartupPath + @"\Res\Icon_slot.bmp");
-		public Bitmap bm_clip = new Bitmap(Application.StartupPath + @"\Res\clip.png");
+		public Bitmap bm_Icon_image = new Bitmap(Application.StartupPath + @"/Res/Icon_image.bmp");
+		public Bitmap bm_Icon_event = new Bitmap(Application.StartupPath + @"/Res/Icon_event.bmp");
+		public Bitmap bm_Icon_slot = new Bitmap(Application.StartupPath + @"/Res/Icon_slot.bmp");
+		public Bitmap bm_clip = new Bitmap(Application.StartupPath + @"/Res/clip.png");
 
 		public List<List<AzTick>> SPOID_Buffer = new List<List<AzTick>>(0);
 

@@ -142,6 +142,7 @@ namespace SpriteTool
         #endregion
         private void panel_TimeLine_Resize(object sender, EventArgs e)
         {
+            if (x_GridView == null || panel_TimeLine.Width <= 0 || panel_TimeLine.Height <= 0) return;
             x_GridView.MakeBuffer();
             x_GridView.Paint();
         }
@@ -215,6 +216,22 @@ namespace SpriteTool
                         if (e.Control)
                         {
                             ToolStripMenuItem_Click_Timeline("붙여넣기", e);
+                        }
+                        break;
+                    case Keys.Z:
+                        if (e.Control)
+                        {
+                            x_GridView.m_UNDO.UnDo(ref x_GridView.Animation.List_LAYER);
+                            Tick_Edit_close();
+                            x_GridView.Paint();
+                        }
+                        break;
+                    case Keys.Y:
+                        if (e.Control)
+                        {
+                            x_GridView.m_UNDO.ReDo(ref x_GridView.Animation.List_LAYER);
+                            Tick_Edit_close();
+                            x_GridView.Paint();
                         }
                         break;
                     case Keys.Delete:
@@ -858,6 +875,7 @@ namespace SpriteTool
 
         public void MODULE_VIEW_MakeBuffer(object sender, EventArgs e)
         {
+            if (MODULE_VIEW.Width <= 0 || MODULE_VIEW.Height <= 0) return;
             fm_bitmap = null;
             fm_Buffer = null;
             fm_Buffer = new Bitmap(MODULE_VIEW.Width, MODULE_VIEW.Height);

@@ -140,7 +140,7 @@ namespace SpriteTool
             MessageBox.Show(s_Text.ToString(), _s_Title);
         }
 
-        private void tabControl1_KeyDown(object sender, KeyEventArgs e)
+        public void tabControl1_KeyDown(object sender, KeyEventArgs e)
         {
             MODULE_KeyDown(sender, e);
         }

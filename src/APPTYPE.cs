@@ -1,0 +1,8 @@
+namespace SpriteTool
+{
+    public enum APPTYPE
+    {
+        EDITER,
+        BINARY_MAKER,
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SpriteTool
+{
+    public class BackGround_Img : Form
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SpriteTool
+{
+    /// <summary>
+    /// Marks the objects a project holds.
+    /// </summary>
+    public interface IObject
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace SpriteTool
+{
+    public enum MOUSE
+    {
+        MOVE,
+        UP,
+    }
+}

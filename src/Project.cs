@@ -1,0 +1,6 @@
+namespace SpriteTool
+{
+    public class Project
+    {
+    }
+}
