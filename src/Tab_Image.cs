@@ -462,7 +462,7 @@ namespace SpriteTool
                 if (nx == 0) return;
                 // Picks from the working bitmap, which already has the colour key and any palette
                 // swap applied. Colours are stored as hex RGB without alpha.
-                int color = _imgbitmap.GetPixel(MouseKey.X, MouseKey.Y).ToArgb();
+                int color = _imgbitmap.GetPixel(MouseKey.X, -MouseKey.Y).ToArgb();
                 // ToArgb of 0 means fully transparent black, which is stored as a label and not as
                 // a hex colour.
                 if ( color == 0) MODULE_dataGridView3[nx, ny].Value = "투명값";

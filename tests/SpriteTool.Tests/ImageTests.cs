@@ -1,0 +1,128 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using SpriteTool;
+using Xunit;
+
+namespace SpriteTool.Tests
+{
+    public class ImageTests
+    {
+        static DataGridView Modules(Form1 form) { return form.tab_Image.MODULE_dataGridView1; }
+
+        static int Cell(DataGridView grid, int column, int row) { return int.Parse(grid[column, row].Value.ToString()); }
+
+        /// <summary>
+        /// Moves, presses and releases the mouse in the Image preview at image pixels.
+        /// </summary>
+        static void Drag(Form1 form, int fromX, int fromY, int toX, int toY, MouseButtons button = MouseButtons.Left)
+        {
+            Tab_Image tab = form.tab_Image;
+            Form_DirectX gl = tab.OpenGl_Img;
+            App.Call(tab, "MODULE_MouseMove", gl, App.Mouse(MouseButtons.None, gl.Get3Dto2DPos(fromX, -fromY)));
+            App.Call(tab, "MODULE_MouseDown", gl, App.Mouse(button, gl.Get3Dto2DPos(fromX, -fromY)));
+            App.Call(tab, "MODULE_MouseMove", gl, App.Mouse(button, gl.Get3Dto2DPos(toX, -toY)));
+            App.Call(tab, "MODULE_MouseUp", gl, App.Mouse(button, gl.Get3Dto2DPos(toX, -toY)));
+        }
+
+        [Fact]
+        public void LoadedSheetJoinsTheProjectWithItsTranspColourClear()
+        {
+            using (Form1 form = App.Start())
+            {
+                App.LoadSheet(form, App.Sheet());
+                Assert.Single(form.tab_Image.MODULE_dataGridView2.Rows);
+                Assert.Equal(64, form.tab_Image.MODULE_dataGridView2[0, 0].Value);
+                AzBitmap sheet = SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Values.Single();
+                Assert.True(System.IO.File.Exists(sheet.GetBitmapPath()));
+                Bitmap work = App.Field<Bitmap>(form.tab_Image, "_imgbitmap");
+                Assert.Equal(0, work.GetPixel(0, 0).A);
+                Assert.Equal(255, work.GetPixel(5, 5).A);
+            }
+        }
+
+        [Fact]
+        public void SheetWhoseSideIsNotAPowerOfTwoIsRefused()
+        {
+            using (Form1 form = App.Start())
+            {
+                App.LoadSheet(form, App.Sheet(60));
+                Assert.Empty(SingleValue.GetInstance().dataClass.azProject.di_Bitmap);
+            }
+        }
+
+        [Fact]
+        public void MouseCutsMovesResizesAndCentresAModule()
+        {
+            using (Form1 form = App.Start())
+            {
+                App.LoadSheet(form, App.Sheet());
+                DataGridView grid = Modules(form);
+
+                Drag(form, 30, 10, 51, 41);
+                Assert.Equal(new[] { 10001, 30, 10, 21, 31, 10, 15 }, Enumerable.Range(1, 7).Select(c => Cell(grid, c, 0)));
+
+                Drag(form, 35, 35, 35, 35);
+                Drag(form, 35, 35, 37, 38);
+                Assert.Equal(new[] { 32, 13 }, new[] { Cell(grid, 2, 0), Cell(grid, 3, 0) });
+
+                Drag(form, 53, 30, 57, 30);
+                Assert.Equal(25, Cell(grid, 4, 0));
+
+                Drag(form, 32 + 12, 13 + 15, 32 + 14, 13 + 16);
+                Assert.Equal(new[] { 14, 16 }, new[] { Cell(grid, 6, 0), Cell(grid, 7, 0) });
+
+                grid.CurrentCell = grid[2, 0];
+                form.tab_Image.tabControl1_KeyDown(grid, new KeyEventArgs(Keys.Control | Keys.Right));
+                Assert.Equal(33, Cell(grid, 2, 0));
+            }
+        }
+
+        [Fact]
+        public void AutoFitTrimsABoxToItsVisiblePixels()
+        {
+            using (Form1 form = App.Start())
+            {
+                App.LoadSheet(form, App.Sheet());
+                DataGridView grid = Modules(form);
+                Drag(form, 27, 7, 55, 45);
+                Drag(form, 40, 20, 40, 20);
+                App.Call(form.tab_Image, "OpenGl_Img_DoubleClick", form.tab_Image.OpenGl_Img, EventArgs.Empty);
+                Assert.Equal(new[] { 30, 10, 21, 31, 10, 15 }, Enumerable.Range(2, 6).Select(c => Cell(grid, c, 0)));
+            }
+        }
+
+        [Fact]
+        public void PaletteRecoloursTheSheetAndPicksColoursFromIt()
+        {
+            using (Form1 form = App.Start())
+            {
+                App.LoadSheet(form, App.Sheet());
+                Tab_Image tab = form.tab_Image;
+                DataGridView palette = App.Field<DataGridView>(tab, "MODULE_dataGridView3");
+                App.Button(tab, "Add Color").PerformClick();
+                App.Button(tab, "Add Line").PerformClick();
+                App.Button(tab, "Add Line").PerformClick();
+                Assert.Equal("원본", palette[0, 0].Value);
+
+                palette.CurrentCell = palette[1, 0];
+                App.Button(tab, "색상추출").PerformClick();
+                Drag(form, 35, 15, 35, 15);
+                Assert.Equal("0000FF", palette[1, 0].Value);
+                App.Button(tab, "추출해제").PerformClick();
+
+                palette[1, 1].Value = "00FF00";
+                palette.CurrentCell = palette[1, 1];
+                App.Button(tab, "Pal").PerformClick();
+                Bitmap work = App.Field<Bitmap>(tab, "_imgbitmap");
+                Assert.Equal(Color.FromArgb(0, 255, 0).ToArgb(), work.GetPixel(35, 15).ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), work.GetPixel(5, 5).ToArgb());
+
+                App.Button(tab, "Del Line").PerformClick();
+                App.Button(tab, "Del Color").PerformClick();
+                Assert.Equal(1, palette.ColumnCount);
+            }
+        }
+    }
+}
