@@ -96,6 +96,61 @@ namespace SpriteTool.Tests
         }
 
         /// <summary>
+        /// Moves, presses and releases the mouse in the Image preview at image pixels.
+        /// </summary>
+        public static void Drag(Form1 form, int fromX, int fromY, int toX, int toY, MouseButtons button = MouseButtons.Left)
+        {
+            Tab_Image tab = form.tab_Image;
+            Form_DirectX gl = tab.OpenGl_Img;
+            Call(tab, "MODULE_MouseMove", gl, Mouse(MouseButtons.None, gl.Get3Dto2DPos(fromX, -fromY)));
+            Call(tab, "MODULE_MouseDown", gl, Mouse(button, gl.Get3Dto2DPos(fromX, -fromY)));
+            Call(tab, "MODULE_MouseMove", gl, Mouse(button, gl.Get3Dto2DPos(toX, -toY)));
+            Call(tab, "MODULE_MouseUp", gl, Mouse(button, gl.Get3Dto2DPos(toX, -toY)));
+        }
+
+        /// <summary>
+        /// The sheet with module 10001 cut around the blue box (21x31, pivot 10,15) and 10002
+        /// around the red one (17x25), shown on the Animation tab with a layer of 10001.
+        /// </summary>
+        public static Form1 StartWithLayer()
+        {
+            Form1 form = Start();
+            LoadSheet(form, Sheet());
+            Drag(form, 30, 10, 51, 41);
+            Drag(form, 4, 4, 21, 29);
+            Select(form, "Animation");
+            Call(form.tab_Animation, "MODULE_VIEW_MouseDown", null, Mouse(MouseButtons.Left, new PointF(10, 10)));
+            return form;
+        }
+
+        /// <summary>
+        /// Moves, presses, drags and releases the mouse on the timeline at panel pixels.
+        /// </summary>
+        public static void Timeline(Form1 form, int x, int y, int toX, int toY, MouseButtons button = MouseButtons.Left)
+        {
+            Tab_Animation tab = form.tab_Animation;
+            Call(tab, "MouseMove", tab.panel_TimeLine, Mouse(MouseButtons.None, new PointF(x, y)));
+            Call(tab, "MouseDown", tab.panel_TimeLine, Mouse(button, new PointF(x, y)));
+            Call(tab, "MouseMove", tab.panel_TimeLine, Mouse(button, new PointF(toX, toY)));
+            Call(tab, "MouseUp", tab.panel_TimeLine, Mouse(button, new PointF(toX, toY)));
+        }
+
+        /// <summary>
+        /// The timeline's + of a layer.
+        /// </summary>
+        public static void AddTick(Form1 form, int layer)
+        {
+            Timeline(form, 145, 20 + layer * 15, 145, 20 + layer * 15);
+        }
+
+        public static void Key(Form1 form, Keys keys)
+        {
+            Call(form.tab_Animation, "FocusClick", form.tab_Animation.panel_TimeLine, Mouse(MouseButtons.Left, new PointF(0, 0)));
+            form.tab_Animation.FormKeyDown(form, new KeyEventArgs(keys));
+            form.tab_Animation.FormKeyUp(form, new KeyEventArgs(Keys.None));
+        }
+
+        /// <summary>
         /// What the IMG LOAD dialog hands on for a picked file.
         /// </summary>
         public static void LoadSheet(Form1 form, string path)

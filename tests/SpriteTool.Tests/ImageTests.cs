@@ -13,19 +13,6 @@ namespace SpriteTool.Tests
 
         static int Cell(DataGridView grid, int column, int row) { return int.Parse(grid[column, row].Value.ToString()); }
 
-        /// <summary>
-        /// Moves, presses and releases the mouse in the Image preview at image pixels.
-        /// </summary>
-        static void Drag(Form1 form, int fromX, int fromY, int toX, int toY, MouseButtons button = MouseButtons.Left)
-        {
-            Tab_Image tab = form.tab_Image;
-            Form_DirectX gl = tab.OpenGl_Img;
-            App.Call(tab, "MODULE_MouseMove", gl, App.Mouse(MouseButtons.None, gl.Get3Dto2DPos(fromX, -fromY)));
-            App.Call(tab, "MODULE_MouseDown", gl, App.Mouse(button, gl.Get3Dto2DPos(fromX, -fromY)));
-            App.Call(tab, "MODULE_MouseMove", gl, App.Mouse(button, gl.Get3Dto2DPos(toX, -toY)));
-            App.Call(tab, "MODULE_MouseUp", gl, App.Mouse(button, gl.Get3Dto2DPos(toX, -toY)));
-        }
-
         [Fact]
         public void LoadedSheetJoinsTheProjectWithItsTranspColourClear()
         {
@@ -60,17 +47,17 @@ namespace SpriteTool.Tests
                 App.LoadSheet(form, App.Sheet());
                 DataGridView grid = Modules(form);
 
-                Drag(form, 30, 10, 51, 41);
+                App.Drag(form, 30, 10, 51, 41);
                 Assert.Equal(new[] { 10001, 30, 10, 21, 31, 10, 15 }, Enumerable.Range(1, 7).Select(c => Cell(grid, c, 0)));
 
-                Drag(form, 35, 35, 35, 35);
-                Drag(form, 35, 35, 37, 38);
+                App.Drag(form, 35, 35, 35, 35);
+                App.Drag(form, 35, 35, 37, 38);
                 Assert.Equal(new[] { 32, 13 }, new[] { Cell(grid, 2, 0), Cell(grid, 3, 0) });
 
-                Drag(form, 53, 30, 57, 30);
+                App.Drag(form, 53, 30, 57, 30);
                 Assert.Equal(25, Cell(grid, 4, 0));
 
-                Drag(form, 32 + 12, 13 + 15, 32 + 14, 13 + 16);
+                App.Drag(form, 32 + 12, 13 + 15, 32 + 14, 13 + 16);
                 Assert.Equal(new[] { 14, 16 }, new[] { Cell(grid, 6, 0), Cell(grid, 7, 0) });
 
                 grid.CurrentCell = grid[2, 0];
@@ -86,8 +73,8 @@ namespace SpriteTool.Tests
             {
                 App.LoadSheet(form, App.Sheet());
                 DataGridView grid = Modules(form);
-                Drag(form, 27, 7, 55, 45);
-                Drag(form, 40, 20, 40, 20);
+                App.Drag(form, 27, 7, 55, 45);
+                App.Drag(form, 40, 20, 40, 20);
                 App.Call(form.tab_Image, "OpenGl_Img_DoubleClick", form.tab_Image.OpenGl_Img, EventArgs.Empty);
                 Assert.Equal(new[] { 30, 10, 21, 31, 10, 15 }, Enumerable.Range(2, 6).Select(c => Cell(grid, c, 0)));
             }
@@ -108,7 +95,7 @@ namespace SpriteTool.Tests
 
                 palette.CurrentCell = palette[1, 0];
                 App.Button(tab, "색상추출").PerformClick();
-                Drag(form, 35, 15, 35, 15);
+                App.Drag(form, 35, 15, 35, 15);
                 Assert.Equal("0000FF", palette[1, 0].Value);
                 App.Button(tab, "추출해제").PerformClick();
 
