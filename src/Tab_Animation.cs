@@ -412,18 +412,8 @@ namespace SpriteTool
 
                             if(sprite != null)
                             {
-                                // Flip flags and negative scale each mirror the percent. A flipped
-                                // and negatively scaled axis mirrors twice and ends unmirrored.
-                                if (x_GridView.Animation.List_LAYER[dr.m_layer].List_TICK[dr.m_arrow].i_Flip_X)
-                                    clickP.X = 100 - clickP.X;
-                                if (x_GridView.Animation.List_LAYER[dr.m_layer].List_TICK[dr.m_arrow].i_Flip_Y)
-                                    clickP.Y = 100 - clickP.Y;
-                                if (x_GridView.Animation.List_LAYER[dr.m_layer].List_TICK[dr.m_arrow].pt_1024Scale.X < 0)
-                                    clickP.X = 100 - clickP.X;
-                                if (x_GridView.Animation.List_LAYER[dr.m_layer].List_TICK[dr.m_arrow].pt_1024Scale.Y < 0)
-                                    clickP.Y = 100 - clickP.Y;
-
-                                // Maps the percent into the sprite's rectangle in its bitmap. For
+                                // The drawn corners carry flips and negative scale already, so
+                                // the percent from LT is the percent across the sprite. Maps the percent into the sprite's rectangle in its bitmap. For
                                 // example, L=10, R=30 and 50% give pixel x 20.
                                 if (bit.GetBitmap().GetPixel((int)((float)sprite.m_nL + (float)(sprite.m_nR - sprite.m_nL) * clickP.X / 100), (int)((float)sprite.m_nT + (float)(sprite.m_nB - sprite.m_nT) * clickP.Y / 100)).A == 0)
                                 {

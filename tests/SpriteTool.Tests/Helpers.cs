@@ -78,16 +78,16 @@ namespace SpriteTool.Tests
         }
 
         /// <summary>
-        /// A 64x64 sheet on magenta with a red box at (4,4)-(20,28) and a blue box at
-        /// (30,10)-(50,40), both corners included.
+        /// A 64x64 sheet on magenta, or on clear pixels, with a red box at (4,4)-(20,28) and a
+        /// blue box at (30,10)-(50,40), both corners included.
         /// </summary>
-        public static string Sheet(int width = 64)
+        public static string Sheet(int width = 64, bool clear = false)
         {
-            string path = Path.Combine(Path.GetTempPath(), "spritetool_sheet_" + width + ".png");
+            string path = Path.Combine(Path.GetTempPath(), "spritetool_sheet_" + width + clear + ".png");
             using (Bitmap bitmap = new Bitmap(width, 64))
             using (Graphics g = Graphics.FromImage(bitmap))
             {
-                g.Clear(Color.FromArgb(255, 0, 255));
+                g.Clear(clear ? Color.Transparent : Color.FromArgb(255, 0, 255));
                 g.FillRectangle(Brushes.Red, 4, 4, 17, 25);
                 g.FillRectangle(Brushes.Blue, 30, 10, 21, 31);
                 bitmap.Save(path, System.Drawing.Imaging.ImageFormat.Png);
@@ -112,10 +112,10 @@ namespace SpriteTool.Tests
         /// The sheet with module 10001 cut around the blue box (21x31, pivot 10,15) and 10002
         /// around the red one (17x25), shown on the Animation tab with a layer of 10001.
         /// </summary>
-        public static Form1 StartWithLayer()
+        public static Form1 StartWithLayer(bool clear = false)
         {
             Form1 form = Start();
-            LoadSheet(form, Sheet());
+            LoadSheet(form, Sheet(64, clear));
             Drag(form, 30, 10, 51, 41);
             Drag(form, 4, 4, 21, 29);
             Select(form, "Animation");
