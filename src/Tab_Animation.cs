@@ -413,7 +413,8 @@ namespace SpriteTool
                             if(sprite != null)
                             {
                                 // The drawn corners carry flips and negative scale already, so
-                                // the percent from LT is the percent across the sprite. Maps the percent into the sprite's rectangle in its bitmap. For
+                                // the percent from LT is the percent across the sprite.
+                                // Maps the percent into the sprite's rectangle in its bitmap. For
                                 // example, L=10, R=30 and 50% give pixel x 20.
                                 if (bit.GetBitmap().GetPixel((int)((float)sprite.m_nL + (float)(sprite.m_nR - sprite.m_nL) * clickP.X / 100), (int)((float)sprite.m_nT + (float)(sprite.m_nB - sprite.m_nT) * clickP.Y / 100)).A == 0)
                                 {
