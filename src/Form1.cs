@@ -23,20 +23,29 @@ namespace SpriteTool
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 
+		private string[] m_args;
+
 		/// <summary>
-		/// The tabs read the project while they are built, so it is made first. A project path
-		/// given on the command line is opened as File > Open does.
+		/// The tabs read the project while they are built, so it is made first.
 		/// </summary>
 		public Form1(string[] args)
 		{
+			m_args = args;
 			SingleValue.GetInstance().form = this;
 			SingleValue.GetInstance().dataClass = new DataClass();
 			InitializeComponent();
 			// Tab_Image does not register itself; Tab_Animation and X_GridView read it.
 			SingleValue.GetInstance().tab_Image = tab_Image;
+		}
 
-			if (args.Length > 0)
-				OpenProject(args[0]);
+		/// <summary>
+		/// A project path given on the command line is opened as File > Open does, once the
+		/// previews have their size.
+		/// </summary>
+		private void Form1_Shown(object sender, EventArgs e)
+		{
+			if (m_args.Length > 0)
+				OpenProject(m_args[0]);
 		}
 
 		/// <summary>
@@ -237,6 +246,7 @@ namespace SpriteTool
 			this.MainMenuStrip = this.menuStrip1;
 			this.Name = "Form1";
 			this.Text = "SpriteTool";
+			this.Shown += new System.EventHandler(this.Form1_Shown);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
 			this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyUp);
 			this.menuStrip1.ResumeLayout(false);
