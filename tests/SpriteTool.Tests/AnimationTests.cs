@@ -25,6 +25,17 @@ namespace SpriteTool.Tests
         /// </summary>
         static Point At(int layer, int frame) { return new Point(155 + frame * 10, 20 + layer * 15); }
 
+        /// <summary>
+        /// Two presses of the layer's + give ticks at frames 0 and 1; the second is dragged 30 px
+        /// to frame 4.
+        /// </summary>
+        static void KeysAtZeroAndFour(Form1 form)
+        {
+            App.AddTick(form, 0);
+            App.AddTick(form, 0);
+            App.Timeline(form, At(0, 1).X, At(0, 1).Y, At(0, 1).X + 30, At(0, 1).Y);
+        }
+
         static void Menu(Form1 form, string item, int layer, int frame)
         {
             Tab_Animation tab = form.tab_Animation;
@@ -137,9 +148,7 @@ namespace SpriteTool.Tests
             using (Form1 form = App.StartWithLayer())
             {
                 Tab_Animation tab = form.tab_Animation;
-                App.AddTick(form, 0);
-                App.AddTick(form, 0);
-                App.Timeline(form, At(0, 1).X, At(0, 1).Y, At(0, 1).X + 30, At(0, 1).Y);
+                KeysAtZeroAndFour(form);
                 Layer(0).List_TICK[1].i_1024Rotation = 4 * 1024;
                 App.Timeline(form, At(3, 0).X, At(3, 0).Y, At(3, 2).X, At(3, 0).Y);
                 Assert.Equal(2, Grid.TimeCursor);
@@ -182,9 +191,7 @@ namespace SpriteTool.Tests
             using (Form1 form = App.StartWithLayer())
             {
                 Tab_Animation tab = form.tab_Animation;
-                App.AddTick(form, 0);
-                App.AddTick(form, 0);
-                App.Timeline(form, At(0, 1).X, At(0, 1).Y, At(0, 1).X + 30, At(0, 1).Y);
+                KeysAtZeroAndFour(form);
                 Layer(0).List_TICK[0].i_TagFrame = 1002001;
                 Layer(0).List_TICK[1].pt_1024Position.X = 4096;
 
@@ -212,9 +219,7 @@ namespace SpriteTool.Tests
         {
             using (Form1 form = App.StartWithLayer())
             {
-                App.AddTick(form, 0);
-                App.AddTick(form, 0);
-                App.Timeline(form, At(0, 1).X, At(0, 1).Y, At(0, 1).X + 30, At(0, 1).Y);
+                KeysAtZeroAndFour(form);
                 Assert.Equal(new[] { 0, 4 }, Frames(0));
                 App.Key(form, Keys.Control | Keys.Z);
                 Assert.Equal(new[] { 0, 1 }, Frames(0));
