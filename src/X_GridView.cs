@@ -1380,7 +1380,7 @@ namespace SpriteTool
         {
             List<System.Drawing.Point> List_SortingBefore = new List<System.Drawing.Point>(0);
 
-            bool b_Animation = layer_list == Animation.List_LAYER ? true : false;
+            bool b_Animation = Animation != null && layer_list == Animation.List_LAYER;
             if(b_Animation)
             {
                 // The selection is saved as (layer, frame) before sorting, because sorting changes
@@ -1398,7 +1398,7 @@ namespace SpriteTool
             }
             
             int ret = 0;
-            if (Animation.List_LAYER != null)
+            if (layer_list != null)
             {
                 ret = 0;
                 for (int i = 0; i < layer_list.Count; i++)

@@ -54,6 +54,9 @@ namespace SpriteTool.Tests
                 Assert.Equal(new[] { "say hello" }, Rows(form.tab_Script.SCRIPT_dataGridView, 1));
                 AzProject project = SingleValue.GetInstance().dataClass.azProject;
                 Assert.Equal(Color.FromArgb(10, 20, 30).ToArgb(), project.m_BGcolor.ToArgb());
+                string again = Temp("spritetool_again.json");
+                form.SaveProject(again);
+                Assert.True(File.Exists(again));
                 App.Select(form, "Animation");
                 AzAnimation animation = SingleValue.GetInstance().x_GridView.Animation;
                 Assert.Same(project.di_Animation["40001"], animation);
