@@ -866,7 +866,6 @@ namespace SpriteTool
 
         public void MODULE_VIEW_MakeBuffer(object sender, EventArgs e)
         {
-            if (MODULE_VIEW.Width <= 0 || MODULE_VIEW.Height <= 0) return;
             fm_bitmap = null;
             fm_Buffer = null;
             fm_Buffer = new Bitmap(MODULE_VIEW.Width, MODULE_VIEW.Height);
