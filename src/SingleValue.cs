@@ -420,9 +420,9 @@ namespace SpriteTool
 										SELECTED_ROW[i] = inttemp;
 									}
 
-							// Stops when the lowest selected row + 3 > RowCount. With RowCount 10,
-							// row 7 can move and row 8 cannot.
-							if (SELECTED_ROW[0] + 3 > DGV.RowCount)
+							// Stops when the lowest selected row is the last one. With RowCount 10,
+							// row 8 can move and row 9 cannot.
+							if (SELECTED_ROW[0] + 2 > DGV.RowCount)
 							{
 								MakePopup("개발자의 Help~♡", "더 이상 내려갈 공간이 없습니다");
 								return;
@@ -498,8 +498,8 @@ namespace SpriteTool
 
 							k_n = 1;
 
-							// Repeats the Down step until the lowest row index + 2 reaches
-							// RowCount - 1, with at most RowCount - 1 passes.
+							// Repeats the Down step until the lowest row reaches index RowCount - 1,
+							// with at most RowCount - 1 passes.
 							for (y = 0; k_n < DGV.RowCount - 1 && y < DGV.RowCount - 1; y++)
 							{
 								for (i = 0; i < SELECTED_ROW.Length; i++)
@@ -514,7 +514,7 @@ namespace SpriteTool
 											SELECTED_ROW[i] = inttemp;
 										}
 
-								k_n = SELECTED_ROW[0] + 2;
+								k_n = SELECTED_ROW[0] + 1;
 
 								for (i = 0; i < SELECTED_ROW.Length; i++)
 								{

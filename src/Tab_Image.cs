@@ -177,12 +177,7 @@ namespace SpriteTool
                         return;
                 }
 
-                // The folder, including its trailing backslash, becomes the shared path and the
-                // file name goes into the image grid. MODULE_MakeBuffer joins them back together.
-                SingleValue.GetInstance().FILEPATH = FormFilepath.Substring(0, FormFilepath.LastIndexOf('\\') + 1);
-                MODULE_dataGridView2[3, 0].Value = FormFilepath.Substring(FormFilepath.LastIndexOf('\\') + 1);
-                MODULE_MakeBuffer(null, null);
-                MODULE_Paint(null, null);
+                MODULE_ImgLoad(FormFilepath);
             }
         }
         #endregion
@@ -747,14 +742,20 @@ namespace SpriteTool
             dlg.Filter = "이미지파일|*.bmp;*.jpg;*.gif;*.png";
 
             if (DialogResult.OK == dlg.ShowDialog())
-            {
-                //---
-                SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Clear();
-                //---
-                SingleValue.GetInstance().FILEPATH = dlg.FileName.Substring(0, dlg.FileName.LastIndexOf('\\') + 1);
+                MODULE_ImgLoad(dlg.FileName);
+        }
+        // A picked or dropped sheet becomes the project's only sheet. A refused image is turned
+        // away before anything changes.
+        private void MODULE_ImgLoad(string fileName)
+        {
+            using (Bitmap picked = new Bitmap(fileName))
+                if (!CheckDirectX(picked.Width, picked.Height)) return;
+            //---
+            SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Clear();
+            //---
+            SingleValue.GetInstance().FILEPATH = fileName.Substring(0, fileName.LastIndexOf('\\') + 1);
 
-                MODULE_ImgLoad(dlg.FileName.Substring(dlg.FileName.LastIndexOf('\\') + 1), new AzBitmap());
-            }
+            MODULE_ImgLoad(fileName.Substring(fileName.LastIndexOf('\\') + 1), new AzBitmap());
         }
         private void MODULE_ImgLoad(string bmpPath, AzBitmap newBG)
         {
@@ -767,8 +768,8 @@ namespace SpriteTool
             else
             {
                 newBG.SetBitmap(new System.Drawing.Bitmap(filepath));
-                // A non-power-of-two image is rejected after it has been read. In that case the
-                // project bitmap list, path and preview are all left unchanged.
+                // A non-power-of-two sheet named by an opened project is not drawn. Its name stays
+                // in the image row.
                 if (!CheckDirectX(newBG.GetBitmap().Width, newBG.GetBitmap().Height))
                 {
                     return;

@@ -92,17 +92,24 @@ namespace SpriteTool.Tests
                 Assert.Equal(new[] { "b", "a", "c" }, Column(events, 3));
 
                 Press(events, "Down");
-                Assert.Equal(new[] { "b", "a", "c" }, Column(events, 3));
+                Assert.Equal(new[] { "b", "c", "a" }, Column(events, 3));
+
+                Press(events, "Down");
+                Assert.Equal(new[] { "b", "c", "a" }, Column(events, 3));
 
                 Press(events, "Clone");
-                Assert.Equal(new[] { "b", "a", "a", "c" }, Column(events, 3));
-                Assert.Equal(new[] { "20002", "20004", "20001", "20003" }, Column(events, 1));
+                Assert.Equal(new[] { "b", "c", "a", "a" }, Column(events, 3));
+                Assert.Equal(new[] { "20002", "20003", "20004", "20001" }, Column(events, 1));
+
+                SelectRow(events, 0);
+                Press(events, "Bottom");
+                Assert.Equal(new[] { "20003", "20004", "20001", "20002" }, Column(events, 1));
 
                 SelectRow(events, 3);
                 Press(events, "Delete");
-                SelectRow(events, 1);
+                SelectRow(events, 2);
                 Press(events, "Top");
-                Assert.Equal(new[] { "a", "b", "a" }, Column(events, 3));
+                Assert.Equal(new[] { "20001", "20003", "20004" }, Column(events, 1));
                 Assert.Equal(new[] { "0", "1", "2" }, Column(events, 0));
             }
         }

@@ -155,8 +155,7 @@ namespace SpriteTool.Tests
         /// </summary>
         public static void LoadSheet(Form1 form, string path)
         {
-            SingleValue.GetInstance().FILEPATH = path.Substring(0, path.LastIndexOf('\\') + 1);
-            Call(form.tab_Image, "MODULE_ImgLoad", path.Substring(path.LastIndexOf('\\') + 1), new AzBitmap());
+            Call(form.tab_Image, "MODULE_ImgLoad", path);
         }
     }
 }

@@ -34,8 +34,22 @@ namespace SpriteTool.Tests
         {
             using (Form1 form = App.Start())
             {
+                App.LoadSheet(form, App.Sheet());
                 App.LoadSheet(form, App.Sheet(60));
-                Assert.Empty(SingleValue.GetInstance().dataClass.azProject.di_Bitmap);
+                AzBitmap sheet = SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Values.Single();
+                Assert.Equal(64, sheet.GetBitmap().Width);
+                Assert.Equal(sheet.s_Name, form.tab_Image.MODULE_dataGridView2[3, 0].Value);
+            }
+        }
+
+        [Fact]
+        public void DroppedSheetJoinsTheProject()
+        {
+            using (Form1 form = App.Start())
+            {
+                DataObject files = new DataObject(DataFormats.FileDrop, new[] { App.Sheet() });
+                App.Call(form.tab_Image, "DragDrop", form.tab_Image.MODULE_dataGridView1, new DragEventArgs(files, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
+                Assert.Equal(App.Sheet(), SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Values.Single().GetBitmapPath());
             }
         }
 
