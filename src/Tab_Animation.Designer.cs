@@ -980,7 +980,7 @@ namespace SpriteTool
             this.ANI_dataGridView.RowHeadersWidth = 30;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.ANI_dataGridView.RowsDefaultCellStyle = dataGridViewCellStyle4;
-            this.ANI_dataGridView.RowTemplate.Height = 18;
+            this.ANI_dataGridView.RowTemplate.Height = 22;
             this.ANI_dataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.ANI_dataGridView.Size = new System.Drawing.Size(395, 344);
             this.ANI_dataGridView.TabIndex = 1;
@@ -1332,7 +1332,7 @@ namespace SpriteTool
             this.Event_GridView.RowHeadersWidth = 30;
             dataGridViewCellStyle12.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.Event_GridView.RowsDefaultCellStyle = dataGridViewCellStyle12;
-            this.Event_GridView.RowTemplate.Height = 18;
+            this.Event_GridView.RowTemplate.Height = 22;
             this.Event_GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.Event_GridView.Size = new System.Drawing.Size(367, 92);
             this.Event_GridView.TabIndex = 2;
@@ -1438,7 +1438,7 @@ namespace SpriteTool
             this.Slot_GridView.RowHeadersWidth = 30;
             dataGridViewCellStyle17.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.Slot_GridView.RowsDefaultCellStyle = dataGridViewCellStyle17;
-            this.Slot_GridView.RowTemplate.Height = 18;
+            this.Slot_GridView.RowTemplate.Height = 22;
             this.Slot_GridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.Slot_GridView.Size = new System.Drawing.Size(367, 92);
             this.Slot_GridView.TabIndex = 4;

@@ -1498,7 +1498,7 @@ namespace SpriteTool
             this.MODULE_dataGridView1.RowHeadersWidth = 30;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.MODULE_dataGridView1.RowsDefaultCellStyle = dataGridViewCellStyle4;
-            this.MODULE_dataGridView1.RowTemplate.Height = 18;
+            this.MODULE_dataGridView1.RowTemplate.Height = 22;
             this.MODULE_dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.MODULE_dataGridView1.Size = new System.Drawing.Size(516, 233);
             this.MODULE_dataGridView1.TabIndex = 1;
@@ -1834,7 +1834,7 @@ namespace SpriteTool
             this.MODULE_dataGridView2.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             dataGridViewCellStyle10.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.MODULE_dataGridView2.RowsDefaultCellStyle = dataGridViewCellStyle10;
-            this.MODULE_dataGridView2.RowTemplate.Height = 17;
+            this.MODULE_dataGridView2.RowTemplate.Height = 22;
             this.MODULE_dataGridView2.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.MODULE_dataGridView2.Size = new System.Drawing.Size(468, 50);
             this.MODULE_dataGridView2.TabIndex = 1;
@@ -1961,7 +1961,7 @@ namespace SpriteTool
             this.MODULE_dataGridView3.RowHeadersWidth = 30;
             dataGridViewCellStyle14.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.MODULE_dataGridView3.RowsDefaultCellStyle = dataGridViewCellStyle14;
-            this.MODULE_dataGridView3.RowTemplate.Height = 17;
+            this.MODULE_dataGridView3.RowTemplate.Height = 22;
             this.MODULE_dataGridView3.Size = new System.Drawing.Size(489, 98);
             this.MODULE_dataGridView3.TabIndex = 1;
             this.MODULE_dataGridView3.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.MODULE_dataGridView3_CellEndEdit);
@@ -2170,7 +2170,7 @@ namespace SpriteTool
             this.panel13.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel13.Location = new System.Drawing.Point(10, 19);
             this.panel13.Name = "panel13";
-            this.panel13.Size = new System.Drawing.Size(338, 50);
+            this.panel13.Size = new System.Drawing.Size(338, 60);
             this.panel13.TabIndex = 0;
             // 
             // MODULE_trackBar1
@@ -2317,6 +2317,7 @@ namespace SpriteTool
             this.label_Backcolor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.label_Backcolor.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.label_Backcolor.Location = new System.Drawing.Point(152, 32);
+            this.label_Backcolor.MinimumSize = new System.Drawing.Size(0, 18);
             this.label_Backcolor.Name = "label_Backcolor";
             this.label_Backcolor.Size = new System.Drawing.Size(74, 14);
             this.label_Backcolor.TabIndex = 11;

@@ -200,7 +200,7 @@ void EVENT_Add( object sender, DataGridViewRowsAddedEventArgs e )
             this.SCRIPT_dataGridView.RowHeadersWidth = 30;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.SCRIPT_dataGridView.RowsDefaultCellStyle = dataGridViewCellStyle4;
-            this.SCRIPT_dataGridView.RowTemplate.Height = 18;
+            this.SCRIPT_dataGridView.RowTemplate.Height = 22;
             this.SCRIPT_dataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.SCRIPT_dataGridView.Size = new System.Drawing.Size(878, 461);
             this.SCRIPT_dataGridView.TabIndex = 1;
