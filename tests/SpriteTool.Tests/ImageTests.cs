@@ -47,9 +47,10 @@ namespace SpriteTool.Tests
         {
             using (Form1 form = App.Start())
             {
-                DataObject files = new DataObject(DataFormats.FileDrop, new[] { App.Sheet() });
+                string sheet = App.Sheet();
+                DataObject files = new DataObject(DataFormats.FileDrop, new[] { sheet });
                 App.Call(form.tab_Image, "DragDrop", form.tab_Image.MODULE_dataGridView1, new DragEventArgs(files, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
-                Assert.Equal(App.Sheet(), SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Values.Single().GetBitmapPath());
+                Assert.Equal(sheet, SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Values.Single().GetBitmapPath());
             }
         }
 
