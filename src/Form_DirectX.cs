@@ -165,8 +165,8 @@ namespace SpriteTool
                 // still belong to this device and are recreated with it.
                 _vertexBuffer_DrawBG = new Microsoft.DirectX.Direct3D.VertexBuffer(typeof(Microsoft.DirectX.Direct3D.CustomVertex.PositionTextured), 4, _device, 0, Microsoft.DirectX.Direct3D.CustomVertex.PositionTextured.Format, Microsoft.DirectX.Direct3D.Pool.Managed);                              
                 _vertexBuffer_DrawImage = new Microsoft.DirectX.Direct3D.VertexBuffer(typeof(Microsoft.DirectX.Direct3D.CustomVertex.PositionTextured), 4, _device, 0, Microsoft.DirectX.Direct3D.CustomVertex.PositionTextured.Format, Microsoft.DirectX.Direct3D.Pool.Managed);                                
-                _vertexBuffer_DrawRect = new Microsoft.DirectX.Direct3D.VertexBuffer(typeof(Microsoft.DirectX.Direct3D.CustomVertex.PositionColored), 4 * 2, _device, 0, Microsoft.DirectX.Direct3D.CustomVertex.PositionTextured.Format, Microsoft.DirectX.Direct3D.Pool.Managed);
-                _vertexBuffer_DrawCircle = new Microsoft.DirectX.Direct3D.VertexBuffer(typeof(Microsoft.DirectX.Direct3D.CustomVertex.PositionColored), 32 * 2, _device, 0, Microsoft.DirectX.Direct3D.CustomVertex.PositionTextured.Format, Microsoft.DirectX.Direct3D.Pool.Managed);
+                _vertexBuffer_DrawRect = new Microsoft.DirectX.Direct3D.VertexBuffer(typeof(Microsoft.DirectX.Direct3D.CustomVertex.PositionColored), 4 * 2, _device, 0, Microsoft.DirectX.Direct3D.CustomVertex.PositionColored.Format, Microsoft.DirectX.Direct3D.Pool.Managed);
+                _vertexBuffer_DrawCircle = new Microsoft.DirectX.Direct3D.VertexBuffer(typeof(Microsoft.DirectX.Direct3D.CustomVertex.PositionColored), 32 * 2, _device, 0, Microsoft.DirectX.Direct3D.CustomVertex.PositionColored.Format, Microsoft.DirectX.Direct3D.Pool.Managed);
             }
             catch (Microsoft.DirectX.DirectXException dx_excep)
             {
@@ -275,11 +275,16 @@ namespace SpriteTool
         }
         
         /// <summary>
-        /// Frees this device's resources so they can be rebuilt. The texture cache is emptied, so
-        /// the next TextureAdd loads each file again on the new device.
+        /// Frees this device and its resources so they can be rebuilt. The texture cache is
+        /// emptied, so the next TextureAdd loads each file again on the new device, and the grid
+        /// buffer is made again by the next DrawGrid.
         /// </summary>
         public void Dispose()
         {
+            foreach (TEX_info info in di_Texture.Values)
+            {
+                info.m_texture.Dispose();
+            }
             di_Texture.Clear();
             if( _texture !=null )
             {
@@ -297,9 +302,22 @@ namespace SpriteTool
             {
                 _vertexBuffer_DrawRect.Dispose();
             }
+            if (_vertexBuffer_DrawCircle != null)
+            {
+                _vertexBuffer_DrawCircle.Dispose();
+            }
+            if (_xyzLineVertexBuffer != null)
+            {
+                _xyzLineVertexBuffer.Dispose();
+            }
+            m_gridCount = 0;
             if (_font != null)
             {
                 _font.Dispose();
+            }
+            if (_device != null)
+            {
+                _device.Dispose();
             }
         }
         #endregion
@@ -384,11 +402,12 @@ namespace SpriteTool
                 case MouseButtons.Right:
                 case MouseButtons.Middle:
                     this.st_Drag.Pt_NowPos = new Point(e.X, e.Y);
-                    // The new scroll offset is the saved offset plus the mouse travel. y is
-                    // subtracted because screen y grows downward while world y grows upward.
-                    // Example: backup (10,10), drag from (100,100) to (130,80) gives (40,30).
-                    PtScrollPos = new Point((this.st_Drag.Pt_BackupPos.X + (this.st_Drag.Pt_NowPos.X - this.st_Drag.Pt_StartPos.X)),
-                        (this.st_Drag.Pt_BackupPos.Y - (this.st_Drag.Pt_NowPos.Y - this.st_Drag.Pt_StartPos.Y)));
+                    // The new scroll offset is the saved offset plus the mouse travel in world
+                    // units (pixels / Zoom). y is subtracted because screen y grows downward while
+                    // world y grows upward. Example at zoom 1: backup (10,10), drag from
+                    // (100,100) to (130,80) gives (40,30); at zoom 2 it gives (25,20).
+                    PtScrollPos = new Point((int)(this.st_Drag.Pt_BackupPos.X + (this.st_Drag.Pt_NowPos.X - this.st_Drag.Pt_StartPos.X) / Zoom),
+                        (int)(this.st_Drag.Pt_BackupPos.Y - (this.st_Drag.Pt_NowPos.Y - this.st_Drag.Pt_StartPos.Y) / Zoom));
                     break;
             }
 
@@ -508,6 +527,7 @@ namespace SpriteTool
                 // filter is applied while loading, so pixels stay exact.
                 tmpInfo.m_texture = TextureLoader.FromFile(_device, BitmapPath, bitmap.Width, bitmap.Height,
                     -1, 0, Direct3D.Format.Unknown, Direct3D.Pool.Managed, Direct3D.Filter.None, Direct3D.Filter.None, tmpCol.ToArgb());
+                bitmap.Dispose();
                 // Can be larger than Pt_WH when the device needs power-of-two sizes. Example: a
                 // 100x60 bitmap may become a 128x64 texture.
                 tmpInfo.Pt_texWH = new Point(tmpInfo.m_texture.GetLevelDescription(0).Width, tmpInfo.m_texture.GetLevelDescription(0).Height);
@@ -653,9 +673,12 @@ namespace SpriteTool
                 // takes 2 vertices.
                 if (m_gridCount != gridCount)
                 {
+                    if (_xyzLineVertexBuffer != null)
+                        _xyzLineVertexBuffer.Dispose();
                     _xyzLineVertexBuffer = null;
                     _xyzLineVertexBuffer = new Microsoft.DirectX.Direct3D.VertexBuffer(typeof(Microsoft.DirectX.Direct3D.CustomVertex.PositionColored),
                         gridCount * 2, _device, 0, Microsoft.DirectX.Direct3D.CustomVertex.PositionColored.Format, Microsoft.DirectX.Direct3D.Pool.Managed);
+                    m_gridCount = gridCount;
                 }
             }
             catch (Exception ex)
@@ -796,7 +819,7 @@ namespace SpriteTool
             _device.SetTextureStageState(1, Direct3D.TextureStageStates.AlphaArgument1, (int)Direct3D.TextureArgument.TextureColor);
             _device.SetTextureStageState(1, Direct3D.TextureStageStates.AlphaArgument2, (int)Direct3D.TextureArgument.TFactor);
             _device.SetRenderState(Direct3D.RenderStates.BlendOperationAlpha, 
-                Color.FromArgb(Blend_Num, 255, 255, 255).ToArgb());
+                (int)Direct3D.BlendOperation.Add);
 
             // 0 normal alpha, 1 additive, 2 per-channel max, 3 subtracts the source from the
             // destination, 4 per-channel min.
@@ -829,7 +852,7 @@ namespace SpriteTool
                 break;
             }
 
-            TextureAdd(BG_Img.GetBitmapPath());
+            TEX_info tmpInfo = TextureAdd(BG_Img.GetBitmapPath());
             // The image is skipped only when no texture has ever been loaded on this device.
             if (_texture == null)
                 return;
@@ -837,10 +860,10 @@ namespace SpriteTool
             Direct3D.CustomVertex.PositionTextured[] srcCornerVertices =
                 new Direct3D.CustomVertex.PositionTextured[4];
 
-            // Texture coordinates here divide by the bitmap's own size. Example: m_nL=16 on a
-            // 64-pixel-wide bitmap gives u=0.25.
-            float texWidth = (float)BG_Img.GetBitmap().Width;
-            float texHeight = (float)BG_Img.GetBitmap().Height;
+            // Texture coordinates divide by the texture size Pt_texWH. Example: m_nL=16 on a
+            // 64-pixel-wide texture gives u=0.25.
+            float texWidth = (float)tmpInfo.Pt_texWH.X;
+            float texHeight = (float)tmpInfo.Pt_texWH.Y;
             //src rectangles
             float srcLeftLMULogicalLeft = (float)module.m_nL / texWidth;
             float srcLeftLMULogicalRight = (float)module.m_nR / texWidth;

@@ -471,6 +471,7 @@ namespace SpriteTool
 										}
 
 								k_n = SELECTED_ROW[0] - 1;
+								if (k_n < 0) break;
 
 								for (i = 0; i < SELECTED_ROW.Length; i++)
 								{
@@ -549,7 +550,7 @@ namespace SpriteTool
             }
 
 			//추가한 줄이 보이도록 기본폼 수정
-			if (DGV.RowCount > 0)
+			if (DGV.RowCount > 0 && MODULE_Get_Y(DGV) >= 0)
 			{
 				// Scrolls so the selected row is the first one visible.
 				DGV.FirstDisplayedScrollingRowIndex = MODULE_Get_Y(DGV);

@@ -70,10 +70,12 @@ namespace SpriteTool
         {
             try
             {
-                FileStream fs_Sprite = File.Open(str_SpritePath, FileMode.Create);
-                byte[] data = System.Text.Encoding.Default.GetBytes(s_Temp);
-                fs_Sprite.Write(data, 0, data.Length);
-                fs_Sprite.Close();
+                using (FileStream fs_Sprite = File.Open(str_SpritePath, FileMode.Create))
+                {
+                    byte[] data = System.Text.Encoding.Default.GetBytes(s_Temp);
+                    fs_Sprite.Write(data, 0, data.Length);
+                    fs_Sprite.Close();
+                }
                 MakePopup("저장완료", str_SpritePath + " 파일이 생성");
 
             }
@@ -219,7 +221,7 @@ namespace SpriteTool
                         }
                         break;
                     case Keys.Z:
-                        if (e.Control)
+                        if (e.Control && x_GridView.Animation != null)
                         {
                             x_GridView.m_UNDO.UnDo(ref x_GridView.Animation.List_LAYER);
                             Tick_Edit_close();
@@ -227,7 +229,7 @@ namespace SpriteTool
                         }
                         break;
                     case Keys.Y:
-                        if (e.Control)
+                        if (e.Control && x_GridView.Animation != null)
                         {
                             x_GridView.m_UNDO.ReDo(ref x_GridView.Animation.List_LAYER);
                             Tick_Edit_close();
@@ -245,6 +247,7 @@ namespace SpriteTool
                         x_GridView.Paint(0);
                         break;
                     case Keys.Space:
+                        if (x_GridView.Animation == null) break;
                         FPS_timer.Enabled = !FPS_timer.Enabled;
                         // Interval is 1000/FPS ms, so 20 FPS steps every 50 ms.
                         FPS_timer.Interval = 1000 / x_GridView.GetAnimation().i_FPS;
@@ -355,6 +358,7 @@ namespace SpriteTool
         private void MouseUp(object sender, MouseEventArgs e)
         {
             if (FPS_timer.Enabled) return;
+            if (x_GridView.Animation == null) return;
             s_ani_KeyRect.Press = false;
             if (sender.Equals(panel_TimeLine))
             {
@@ -407,7 +411,7 @@ namespace SpriteTool
                             foreach (AzBitmap temp in SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Values)
                             {
                                 bit = temp;
-                                sprite = temp.di_Sprite[x_GridView.Animation.List_LAYER[dr.m_layer].s_ModuleID];
+                                temp.di_Sprite.TryGetValue(x_GridView.Animation.List_LAYER[dr.m_layer].s_ModuleID, out sprite);
                             }
 
                             if(sprite != null)
@@ -812,6 +816,7 @@ namespace SpriteTool
                     break;
                 case "틱 삭제":
                     {
+                        if (x_GridView.Pt_Arrow.X < 0 || x_GridView.Pt_Arrow.Y < 0) break;
                         Tick_Edit_close();
                         x_GridView.Animation.List_LAYER[x_GridView.Pt_Arrow.X].List_TICK.RemoveAt(x_GridView.Pt_Arrow.Y);
                         x_GridView.ArrowSort();
@@ -866,6 +871,8 @@ namespace SpriteTool
 
         public void MODULE_VIEW_MakeBuffer(object sender, EventArgs e)
         {
+            if (fm_bitmap != null) fm_bitmap.Dispose();
+            if (fm_Buffer != null) { fm_Buffer.Dispose(); fm_gB.Dispose(); fm_g.Dispose(); }
             fm_bitmap = null;
             fm_Buffer = null;
             fm_Buffer = new Bitmap(MODULE_VIEW.Width, MODULE_VIEW.Height);
@@ -891,6 +898,7 @@ namespace SpriteTool
         public void MODULE_VIEW_Paint(object sender, PaintEventArgs e)
         {
             DataGridView dataGridView = SingleValue.GetInstance().tab_Image.MODULE_dataGridView1;
+            if (BGbrush != null) BGbrush.Dispose();
             BGbrush = new SolidBrush(Color.Gray);
             int num2 = 0;
             if (fm_bitmap == null)
@@ -923,8 +931,10 @@ namespace SpriteTool
                 int height = int.Parse(dataGridView[5, i + o].Value.ToString());
                 if (num2 == i + o)
                 {
-                    fm_gB.DrawRectangle(new Pen(Color.FromArgb(100, 0, 0)), (o * 70) + 4, 4, 61, 61);
-                    fm_gB.FillRectangle(new SolidBrush(Color.FromArgb(100, 100, 100)), (o * 70) + 5, 5, 60, 60);
+                    using (Pen selectPen = new Pen(Color.FromArgb(100, 0, 0)))
+                        fm_gB.DrawRectangle(selectPen, (o * 70) + 4, 4, 61, 61);
+                    using (SolidBrush selectBrush = new SolidBrush(Color.FromArgb(100, 100, 100)))
+                        fm_gB.FillRectangle(selectBrush, (o * 70) + 5, 5, 60, 60);
                 }
                 fm_gB.DrawImage(fm_bitmap, new Rectangle((o * 70) + 5, 5, 60, 60), new Rectangle(x, y, width, height), GraphicsUnit.Pixel);
             }
@@ -1342,8 +1352,8 @@ namespace SpriteTool
 
         /// <summary>
         /// Rebuilds the animation dictionary keyed by s_Name, taken from the ID column. It
-        /// recomputes each MaxFrame as the largest last-tick frame over all layers. Rows with empty
-        /// cells are reported and left out.
+        /// recomputes each MaxFrame as the largest last-tick frame over all layers. A row with an
+        /// empty cell is reported and the dictionary is left as it was.
         /// </summary>
         public void SaveData()
         {
@@ -1352,13 +1362,13 @@ namespace SpriteTool
             Dictionary<string, AzAnimation> ani_Dictionary = new Dictionary<string, AzAnimation>();
             for (int y = 0; y < dataGridView.RowCount; y++)
             {
-                string bitId = dataGridView[1, y].Value.ToString();
-                AzAnimation ani = SingleValue.GetInstance().dataClass.azProject.di_Animation[bitId];
                 if (dataGridView[1, y].Value == null || dataGridView[4, y].Value == null || dataGridView[5, y].Value == null)
                 {
                     SingleValue.GetInstance().MakePopup("저장 실패", "에러 : 값이 없는 셀이 있습니다.");
-                    continue;
+                    return;
                 }
+                string bitId = dataGridView[1, y].Value.ToString();
+                AzAnimation ani = SingleValue.GetInstance().dataClass.azProject.di_Animation[bitId];
                 ani.s_Name = dataGridView[1, y].Value.ToString();
                 ani.i_FPS = int.Parse(dataGridView[4, y].Value.ToString());
                 ani.m_strDesc = dataGridView[5, y].Value.ToString();
@@ -1386,6 +1396,7 @@ namespace SpriteTool
         /// </summary>
         public void LoadData()
         {
+            if (fm_bitmap != null) fm_bitmap.Dispose();
             fm_bitmap = null;
             m_loading = true;
 
@@ -1492,17 +1503,22 @@ namespace SpriteTool
             dataGridView.EndEdit();//에디터 값 없을시 에러남
             Dictionary<string, AzAnimation> ani_Dictionary = new Dictionary<string, AzAnimation>();
             int idc = 40000;
+            // Every row is checked before any is renumbered, so a refused reindex leaves the grid
+            // and the dictionary matching.
+            for (int y = 0; y < dataGridView.RowCount; y++)
+            {
+                if (dataGridView[1, y].Value == null || dataGridView[4, y].Value == null || dataGridView[5, y].Value == null)
+                {
+                    SingleValue.GetInstance().MakePopup("변경 실패", "에러 : 값이 없는 셀이 있습니다.");
+                    return;
+                }
+            }
             for (int y = 0; y < dataGridView.RowCount; y++)
             {
                 idc += 1;
                 string bitId = dataGridView[1, y].Value.ToString();
                 dataGridView[1, y].Value = idc;
                 AzAnimation ani = SingleValue.GetInstance().dataClass.azProject.di_Animation[bitId];
-                if (dataGridView[1, y].Value == null || dataGridView[4, y].Value == null || dataGridView[5, y].Value == null)
-                {
-                    SingleValue.GetInstance().MakePopup("변경 실패", "에러 : 값이 없는 셀이 있습니다.");
-                    return;
-                }
                 ani.s_Name = dataGridView[1, y].Value.ToString();
                 ani.i_FPS = int.Parse(dataGridView[4, y].Value.ToString());
                 ani.m_strDesc = dataGridView[5, y].Value.ToString();

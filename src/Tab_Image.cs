@@ -287,11 +287,14 @@ namespace SpriteTool
         {
             // The bitmap is reloaded from disk every time. Palette swaps and colour keys therefore
             // always start from the file, not from an earlier swap.
+            Bitmap oldBitmap = _imgbitmap;
             try { _imgbitmap = new Bitmap(SingleValue.GetInstance().FILEPATH.Substring(0, SingleValue.GetInstance().FILEPATH.LastIndexOf("\\") + 1) + MODULE_dataGridView2[3, 0].Value.ToString()); }
             catch (Exception) { return; }
+            if (oldBitmap != null) oldBitmap.Dispose();
             MODULE_dataGridView2[0, 0].Value = _imgbitmap.Size.Width;
             MODULE_dataGridView2[1, 0].Value = _imgbitmap.Size.Height;
 
+            if (mo_Buffer != null) { mo_Buffer.Dispose(); mo_gB.Dispose(); mo_g.Dispose(); }
             mo_Buffer = null;
             mo_Buffer = new Bitmap(OpenGl_Img.Width, OpenGl_Img.Height);
             mo_gB = Graphics.FromImage(mo_Buffer);
@@ -455,6 +458,8 @@ namespace SpriteTool
                 }
 
                 if (nx == 0) return;
+                // A release off the sheet has no pixel to pick.
+                if (_imgbitmap == null || MouseKey.X < 0 || -MouseKey.Y < 0 || MouseKey.X >= _imgbitmap.Width || -MouseKey.Y >= _imgbitmap.Height) return;
                 // Picks from the working bitmap, which already has the colour key and any palette
                 // swap applied. Colours are stored as hex RGB without alpha.
                 int color = _imgbitmap.GetPixel(MouseKey.X, -MouseKey.Y).ToArgb();
@@ -485,8 +490,8 @@ namespace SpriteTool
                 s_mo_KeyRect.Camera_X += (s_mo_KeyRect.Right_Down_X - s_mo_KeyRect.Left_Top_X);
                 s_mo_KeyRect.Camera_Y += (s_mo_KeyRect.Right_Down_Y - s_mo_KeyRect.Left_Top_Y);
 
-                s_mo_KeyRect.Left_Top_X = e.X - (s_mo_KeyRect.Right_Down_X - s_mo_KeyRect.Left_Top_X);
-                s_mo_KeyRect.Left_Top_Y = e.Y - (s_mo_KeyRect.Right_Down_Y - s_mo_KeyRect.Left_Top_Y);
+                s_mo_KeyRect.Left_Top_X = e.X;
+                s_mo_KeyRect.Left_Top_Y = e.Y;
 
                 MODULE_Paint(null, null);
 

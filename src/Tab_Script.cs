@@ -53,11 +53,15 @@ void EVENT_Add( object sender, DataGridViewRowsAddedEventArgs e )
       // EndEdit commits the cell still being edited, so its text is saved too.
       SCRIPT_dataGridView.EndEdit();
 
-      SingleValue.GetInstance().dataClass.azProject.di_Script.Clear();
+      Dictionary<string, string> di_Script = new Dictionary<string, string>();
 
-      // Identifiers must be unique, because Dictionary.Add throws on a repeated key.
+      // Identifiers must be unique, because Dictionary.Add throws on a repeated key. The
+      // project's scripts are replaced only once every row was read.
       for ( int i = 0, iEnd = DGV.RowCount; i < iEnd; i++ )
-      SingleValue.GetInstance().dataClass.azProject.di_Script.Add(DGV[0,i].Value.ToString(), DGV[1,i].Value.ToString());
+      di_Script.Add(DGV[0,i].Value.ToString(), DGV[1,i].Value.ToString());
+
+      SingleValue.GetInstance().dataClass.azProject.di_Script.Clear();
+      SingleValue.GetInstance().dataClass.azProject.di_Script = di_Script;
       }
 
 

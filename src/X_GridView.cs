@@ -166,6 +166,7 @@ namespace SpriteTool
         /// </summary>
         public void MakeBuffer()
         {
+            if (panel_Buffer != null) { panel_Buffer.Dispose(); gB.Dispose(); g.Dispose(); }
             panel_Buffer = null;
             // This must run before Paint and again after the panel resizes, since the buffer and
             // graphics are sized to the panel.
@@ -469,8 +470,9 @@ namespace SpriteTool
                         if (_matrix != null)
                         {
                             // Only nested (tag-linked) animations loop. The frame wraps by the
-                            // linked animation's MaxFrame, so that value must be above zero.
-                            paintFrame %= ani.MaxFrame;
+                            // linked animation's MaxFrame; one whose ticks all sit at frame 0
+                            // stays on frame 0.
+                            paintFrame %= Math.Max(ani.MaxFrame, 1);
                         }
 
 						//모듈 뷰가 체크되어 있을 때
@@ -661,7 +663,10 @@ namespace SpriteTool
 
             if (rateTick.i_Blend_Type == 1)
             {
-                openGL.DrawCircle(zeroPt.X, zeroPt.Y, ((float)rateTick.pt_1024Scale.X / 1024) * 10, 0xFF0000);
+                // The centre and radius come from the drawn corners, which carry the parent
+                // matrix of a tag-linked animation too.
+                openGL.DrawCircle((rect.m_LT.X + rect.m_RB.X) / 2, (rect.m_LT.Y + rect.m_RB.Y) / 2,
+                    (float)Math.Sqrt((rect.m_RT.X - rect.m_LT.X) * (rect.m_RT.X - rect.m_LT.X) + (rect.m_RT.Y - rect.m_LT.Y) * (rect.m_RT.Y - rect.m_LT.Y)) / 2, 0xFF0000);
             }
             else
             {
@@ -928,7 +933,7 @@ namespace SpriteTool
         public void KeyDown(object sender, KeyEventArgs e)
         {
             keyArgs = e;
-            if (keyArgs.Control)
+            if (keyArgs.Control && Animation != null)
             {
                 switch (e.KeyCode)
                 {

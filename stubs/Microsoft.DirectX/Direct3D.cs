@@ -53,7 +53,7 @@ namespace Microsoft.DirectX.Direct3D
         public Matrix Projection;
     }
 
-    public class Device
+    public class Device : IDisposable
     {
         public RenderStateManager RenderState = new RenderStateManager();
         public Transforms Transform = new Transforms();
@@ -74,6 +74,7 @@ namespace Microsoft.DirectX.Direct3D
         public void SetRenderState(RenderStates state, int value) { }
         public void SetStreamSource(int streamNumber, VertexBuffer streamData, int offsetInBytes) { }
         public void DrawPrimitives(PrimitiveType primitiveType, int startVertex, int primitiveCount) { }
+        public void Dispose() { }
     }
 
     public class VertexBuffer : IDisposable

@@ -63,6 +63,12 @@ namespace SpriteTool.Tests
                 Assert.Equal("10001", clone.List_LAYER.Single().s_ModuleID);
                 Assert.NotSame(Animations["40001"].List_LAYER[0], clone.List_LAYER[0]);
 
+                list[5, 1].Value = null;
+                App.Button(tab, "Id 순차 재설정").PerformClick();
+                Assert.Equal(new[] { "40002", "40001" }, Enumerable.Range(0, 2).Select(y => list[1, y].Value.ToString()));
+                Assert.Same(clone, Animations["40002"]);
+
+                list[5, 1].Value = "0";
                 App.Button(tab, "Id 순차 재설정").PerformClick();
                 Assert.Equal(new[] { "40001", "40002" }, Enumerable.Range(0, 2).Select(y => list[1, y].Value.ToString()));
                 Assert.Same(clone, Animations["40001"]);
@@ -117,6 +123,23 @@ namespace SpriteTool.Tests
         }
 
         [Fact]
+        public void PreviewTimelineAndKeysWaitForAnAnimation()
+        {
+            using (Form1 form = App.Start())
+            {
+                App.Select(form, "Animation");
+                Tab_Animation tab = form.tab_Animation;
+                App.Call(tab, "MouseDown", tab.OpenGl_Ani, App.Mouse(MouseButtons.Left, new PointF(50, 50)));
+                App.Call(tab, "MouseUp", tab.OpenGl_Ani, App.Mouse(MouseButtons.Left, new PointF(50, 50)));
+                App.Timeline(form, 200, 20, 200, 20);
+                foreach (Keys key in new[] { Keys.Control | Keys.Left, Keys.Control | Keys.Z, Keys.Space })
+                    App.Key(form, key);
+                Assert.Null(Grid.Animation);
+                Assert.False(App.Field<Timer>(tab, "FPS_timer").Enabled);
+            }
+        }
+
+        [Fact]
         public void PreviewClickSelectsATickAndTheMoveToolDragsIt()
         {
             using (Form1 form = App.StartWithLayer())
@@ -124,6 +147,8 @@ namespace SpriteTool.Tests
                 Tab_Animation tab = form.tab_Animation;
                 App.AddTick(form, 0);
                 App.AddTick(form, 0);
+                App.Call(tab, "ToolStripMenuItem_Click_OpenGL", "틱 삭제", EventArgs.Empty);
+                Assert.Equal(new[] { 0, 1 }, Frames(0));
                 Grid.Paint(0);
                 PointF centre = tab.OpenGl_Ani.Get3Dto2DPos(0, 0);
                 App.Call(tab, "MouseDown", tab.OpenGl_Ani, App.Mouse(MouseButtons.Left, centre));

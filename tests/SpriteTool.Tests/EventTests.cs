@@ -36,6 +36,7 @@ namespace SpriteTool.Tests
                 Press(events, "New");
                 events[3, 1].Value = "hit";
                 Press(slots, "New");
+                slots[4, 0].Value = "40002";
                 App.Select(form, "Animation");
 
                 Tab_Animation tab = form.tab_Animation;
@@ -54,6 +55,12 @@ namespace SpriteTool.Tests
                     App.AddTick(form, layer);
                 }
                 Assert.Equal(2, grid.Animation.List_LAYER[1].List_TICK[0].i_TickType);
+                // The slot links a one-frame animation, drawn inside it on every frame.
+                AzAnimation still = new AzAnimation();
+                still.init("40002", 20);
+                still.List_LAYER.Add(new AzLayer { s_ModuleID = "10001" });
+                still.List_LAYER[0].List_TICK.Add(new AzTick());
+                SingleValue.GetInstance().dataClass.azProject.di_Animation.Add("40002", still);
                 grid.Paint(0);
                 Assert.Equal(new[] { 1, 2 }, grid.List_OBB.Select(r => r.m_layer));
             }

@@ -78,6 +78,16 @@ namespace SpriteTool.Tests
                 grid.CurrentCell = grid[2, 0];
                 form.tab_Image.tabControl1_KeyDown(grid, new KeyEventArgs(Keys.Control | Keys.Right));
                 Assert.Equal(33, Cell(grid, 2, 0));
+
+                // At 200% a right-drag keeps the grabbed sheet pixel under the mouse.
+                form.tab_Image.MODULE_trackBar1.Value = 20;
+                App.Call(form.tab_Image, "MODULE_trackBar1_Scroll", null, EventArgs.Empty);
+                Form_DirectX gl = form.tab_Image.OpenGl_Img;
+                PointF grab = gl.Get3Dto2DPos(20, -20), to = new PointF(grab.X + 30, grab.Y + 10);
+                App.Call(gl, "OnMouseDown", App.Mouse(MouseButtons.Right, grab));
+                App.Call(gl, "OnMouseMove", App.Mouse(MouseButtons.Right, to));
+                App.Call(gl, "OnMouseUp", App.Mouse(MouseButtons.Right, to));
+                Assert.Equal(to, gl.Get3Dto2DPos(20, -20));
             }
         }
 
@@ -111,6 +121,8 @@ namespace SpriteTool.Tests
                 palette.CurrentCell = palette[1, 0];
                 App.Button(tab, "색상추출").PerformClick();
                 App.Drag(form, 35, 15, 35, 15);
+                Assert.Equal("0000FF", palette[1, 0].Value);
+                App.Drag(form, 70, 15, 70, 15);
                 Assert.Equal("0000FF", palette[1, 0].Value);
                 App.Button(tab, "추출해제").PerformClick();
 

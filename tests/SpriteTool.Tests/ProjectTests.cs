@@ -82,15 +82,31 @@ namespace SpriteTool.Tests
         }
 
         [Fact]
-        public void EmptyCellStopsTheSaveBeforeTheFileIsWritten()
+        public void EmptyCellStopsTheSaveAndTheProjectKeepsWhatItHeld()
         {
             string path = Temp("spritetool_empty.json");
             using (Form1 form = App.Start())
             {
+                AzProject project = SingleValue.GetInstance().dataClass.azProject;
+                App.Select(form, "Animation");
+                App.Button(form.tab_Animation, "New").PerformClick();
+                DataGridView animations = App.Field<DataGridView>(form.tab_Animation, "ANI_dataGridView");
+                animations[5, 0].Value = null;
+                form.SaveProject(path);
+                Assert.Equal(new[] { "40001" }, project.di_Animation.Keys);
+                animations[5, 0].Value = "0";
+
                 App.Select(form, "Script");
+                DataGridView scripts = form.tab_Script.SCRIPT_dataGridView;
                 App.Button(form.tab_Script, "New").PerformClick();
+                scripts[0, 0].Value = "intro";
+                scripts[1, 0].Value = "say hello";
+                form.SaveProject(path);
+                App.Button(form.tab_Script, "Insert").PerformClick();
+                File.Delete(path);
                 form.SaveProject(path);
                 Assert.False(File.Exists(path));
+                Assert.Equal("say hello", project.di_Script["intro"]);
             }
         }
     }

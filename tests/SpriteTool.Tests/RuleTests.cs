@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using SpriteTool;
 using Xunit;
@@ -70,6 +72,25 @@ namespace SpriteTool.Tests
                 Assert.Equal(new Point(-1, -1), ClickPreview(form, 11, false));
             using (Form1 form = App.StartWithLayer(true))
                 Assert.Equal(new Point(0, 0), ClickPreview(form, 9, false));
+        }
+
+        [Fact]
+        public void PreviewClickLooksTheSpriteUpInEachSheetOfTheProject()
+        {
+            using (Form1 form = App.StartWithLayer(true))
+            {
+                Dictionary<string, AzBitmap> sheets = SingleValue.GetInstance().dataClass.azProject.di_Bitmap;
+                AzBitmap sheet = sheets.Values.Single();
+                sheets.Clear();
+                sheets.Add(App.Sheet(), new AzBitmap { s_Name = App.Sheet() });
+                sheets.Add(sheet.s_Name, sheet);
+                App.AddTick(form, 0);
+                App.AddTick(form, 0);
+                SingleValue.GetInstance().x_GridView.Paint(0);
+                Tab_Animation tab = form.tab_Animation;
+                App.Call(tab, "MouseDown", tab.OpenGl_Ani, App.Mouse(MouseButtons.Left, tab.OpenGl_Ani.Get3Dto2DPos(0, 0)));
+                Assert.Equal(new Point(0, 0), SingleValue.GetInstance().x_GridView.Pt_Arrow);
+            }
         }
 
         [Fact]
