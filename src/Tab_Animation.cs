@@ -953,6 +953,7 @@ namespace SpriteTool
             switch (sender.ToString().Replace("System.Windows.Forms.Button, Text: ", ""))
             {
                 case "Delete":
+                    if (y < 0) return;
                     string tempA = ANI_dataGridView[1, y].Value.ToString();
 
                     SingleValue.GetInstance().dataClass.azProject.di_Animation.Remove(tempA);
@@ -963,6 +964,7 @@ namespace SpriteTool
                 // row above the new selection.
                 case "Clone":
                     {
+                        if (x_GridView.Animation == null) return;
                         int fps = x_GridView.Animation.i_FPS;
                         int maxFrame = x_GridView.Animation.MaxFrame;
                         List<AzLayer> new_Layer = x_GridView.m_UNDO.deepCopy(x_GridView.Animation.List_LAYER);

@@ -123,7 +123,7 @@ namespace SpriteTool.Tests
         }
 
         [Fact]
-        public void PreviewTimelineAndKeysWaitForAnAnimation()
+        public void PreviewTimelineKeysAndListButtonsWaitForAnAnimation()
         {
             using (Form1 form = App.Start())
             {
@@ -134,7 +134,10 @@ namespace SpriteTool.Tests
                 App.Timeline(form, 200, 20, 200, 20);
                 foreach (Keys key in new[] { Keys.Control | Keys.Left, Keys.Control | Keys.Z, Keys.Space })
                     App.Key(form, key);
+                App.Button(tab, "Delete").PerformClick();
+                App.Button(tab, "Clone").PerformClick();
                 Assert.Null(Grid.Animation);
+                Assert.Empty(Animations);
                 Assert.False(App.Field<Timer>(tab, "FPS_timer").Enabled);
             }
         }
