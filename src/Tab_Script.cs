@@ -60,7 +60,6 @@ void EVENT_Add( object sender, DataGridViewRowsAddedEventArgs e )
       for ( int i = 0, iEnd = DGV.RowCount; i < iEnd; i++ )
       di_Script.Add(DGV[0,i].Value.ToString(), DGV[1,i].Value.ToString());
 
-      SingleValue.GetInstance().dataClass.azProject.di_Script.Clear();
       SingleValue.GetInstance().dataClass.azProject.di_Script = di_Script;
       }
 
