@@ -80,17 +80,17 @@ namespace SpriteTool
 		public DataClass dataClass;
 
 		//!< 파일 정보
-		private string d;
+		private string str_FilePath;
 		public string FILEPATH
-		{ get { return d; } set { d = value; } }
+		{ get { return str_FilePath; } set { str_FilePath = value; } }
 
-		private string f;
+		private string str_FileName;
 		public string FILENAME
-		{ get { return f; } set { f = value; } }
+		{ get { return str_FileName; } set { str_FileName = value; } }
 
-		private string h;
+		private string str_SpriteXVer;
 		public string SPRITE_X_VER
-		{ get { return h; } set { h = value; } }
+		{ get { return str_SpriteXVer; } set { str_SpriteXVer = value; } }
 
 		//!< 프로젝트 Vector Member
 

@@ -954,9 +954,9 @@ namespace SpriteTool
             {
                 case "Delete":
                     if (y < 0) return;
-                    string tempA = ANI_dataGridView[1, y].Value.ToString();
+                    string aniId = ANI_dataGridView[1, y].Value.ToString();
 
-                    SingleValue.GetInstance().dataClass.azProject.di_Animation.Remove(tempA);
+                    SingleValue.GetInstance().dataClass.azProject.di_Animation.Remove(aniId);
                     break;
 
                 // The clone keeps FPS, length and a deep copy of the layers taken before
@@ -996,10 +996,10 @@ namespace SpriteTool
         private void ANIMATION_Add(object sender, DataGridViewRowsAddedEventArgs e)
         {
             if (m_loading) return;
-            int b_Id = e.RowIndex;
+            int addLine = e.RowIndex;
             int initID = 40000;
             for (int c_Id = 0; c_Id < ANI_dataGridView.ColumnCount; c_Id++)
-                ANI_dataGridView[c_Id, b_Id].Value = 0;
+                ANI_dataGridView[c_Id, addLine].Value = 0;
             for (int r_order = 0; r_order < ANI_dataGridView.RowCount; r_order++)
             {
                 ANI_dataGridView[0, r_order].Value = r_order;
@@ -1011,8 +1011,8 @@ namespace SpriteTool
                 }
             }
             initID++;
-            ANI_dataGridView[1, b_Id].Value = initID;
-            ANI_dataGridView[4, b_Id].Value = 20; //default값
+            ANI_dataGridView[1, addLine].Value = initID;
+            ANI_dataGridView[4, addLine].Value = 20; //default값
 
             AzAnimation ani = new AzAnimation();
             ani.init(initID.ToString(), 20);
@@ -1204,14 +1204,14 @@ namespace SpriteTool
         /// </summary>
         public int Get_1024(string text)
         {
-            int uu = text.IndexOf(".");
-            int a = int.Parse(text.Substring(0, uu)) * 1024;
+            int dot = text.IndexOf(".");
+            int num1024 = int.Parse(text.Substring(0, dot)) * 1024;
 
-            for (int i = text.Substring(uu).Length, y = 1; y < i; y++)
+            for (int i = text.Substring(dot).Length, y = 1; y < i; y++)
             {
-                a += int.Parse(text.Substring(uu + y, 1)) * 1024 / (int)Math.Pow(10, y);
+                num1024 += int.Parse(text.Substring(dot + y, 1)) * 1024 / (int)Math.Pow(10, y);
             }
-            return a;
+            return num1024;
         }
         #endregion
 
@@ -1369,8 +1369,8 @@ namespace SpriteTool
                     SingleValue.GetInstance().MakePopup("저장 실패", "에러 : 값이 없는 셀이 있습니다.");
                     return;
                 }
-                string bitId = dataGridView[1, y].Value.ToString();
-                AzAnimation ani = SingleValue.GetInstance().dataClass.azProject.di_Animation[bitId];
+                string aniId = dataGridView[1, y].Value.ToString();
+                AzAnimation ani = SingleValue.GetInstance().dataClass.azProject.di_Animation[aniId];
                 ani.s_Name = dataGridView[1, y].Value.ToString();
                 ani.i_FPS = int.Parse(dataGridView[4, y].Value.ToString());
                 ani.m_strDesc = dataGridView[5, y].Value.ToString();
@@ -1421,9 +1421,9 @@ namespace SpriteTool
             m_loading = false;
 
             int row = SingleValue.GetInstance().MODULE_Get_Y(ANI_dataGridView);
-            DataGridViewCellMouseEventArgs xx = new DataGridViewCellMouseEventArgs(0, row, 0, 0, new MouseEventArgs(System.Windows.Forms.MouseButtons.None, 0, 0, 0, 0));
+            DataGridViewCellMouseEventArgs mouseArgs = new DataGridViewCellMouseEventArgs(0, row, 0, 0, new MouseEventArgs(System.Windows.Forms.MouseButtons.None, 0, 0, 0, 0));
 
-            ANI_dataGridView_CellMouseDown(null, xx);
+            ANI_dataGridView_CellMouseDown(null, mouseArgs);
 
             OpenGl_Ani.di_Texture.Clear();
             MODULE_VIEW_MakeBuffer(null, null);
@@ -1518,9 +1518,9 @@ namespace SpriteTool
             for (int y = 0; y < dataGridView.RowCount; y++)
             {
                 idc += 1;
-                string bitId = dataGridView[1, y].Value.ToString();
+                string aniId = dataGridView[1, y].Value.ToString();
                 dataGridView[1, y].Value = idc;
-                AzAnimation ani = SingleValue.GetInstance().dataClass.azProject.di_Animation[bitId];
+                AzAnimation ani = SingleValue.GetInstance().dataClass.azProject.di_Animation[aniId];
                 ani.s_Name = dataGridView[1, y].Value.ToString();
                 ani.i_FPS = int.Parse(dataGridView[4, y].Value.ToString());
                 ani.m_strDesc = dataGridView[5, y].Value.ToString();

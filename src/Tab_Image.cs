@@ -92,9 +92,9 @@ namespace SpriteTool
         private CheckBox MODULE_checkBox_CenterMarkOn;
         private Label label_Backcolor;
         //------------------------------
-        private bool TempBool = false;
-        private int TempX = 0;
-        private int TempY = 0;
+        private bool b_CellNudged = false;
+        private int NudgedCellX = 0;
+        private int NudgedCellY = 0;
         private int FMODULES_panel_MouseDown_NUM = 0;
         private int AFRAMES_panel_MouseDown_NUM = 0;
 
@@ -706,12 +706,12 @@ namespace SpriteTool
         {
             s_mo_KeyRect.Line_X_Num = MODULE_Get_X();
             MODULE_Paint(null, null);
-            // A Ctrl+arrow nudge sets TempBool. Here the nudged cell is put back as current and
+            // A Ctrl+arrow nudge sets b_CellNudged. Here the nudged cell is put back as current and
             // scrolled into view.
-            if (TempBool)
+            if (b_CellNudged)
             {
-                TempBool = false;
-                MODULE_dataGridView1.FirstDisplayedCell = MODULE_dataGridView1.CurrentCell = MODULE_dataGridView1[TempX, TempY];
+                b_CellNudged = false;
+                MODULE_dataGridView1.FirstDisplayedCell = MODULE_dataGridView1.CurrentCell = MODULE_dataGridView1[NudgedCellX, NudgedCellY];
             }
             // Selecting the last row appends a fresh row, so there is always a spare row below the
             // selection.
@@ -734,9 +734,9 @@ namespace SpriteTool
                     if (e.KeyCode == Keys.Right) MODULE_dataGridView1[2, MODULE_Get_Y()].Value = int.Parse(MODULE_dataGridView1[2, MODULE_Get_Y()].Value.ToString()) + 1;
                     if (e.KeyCode == Keys.Up) MODULE_dataGridView1[3, MODULE_Get_Y()].Value = int.Parse(MODULE_dataGridView1[3, MODULE_Get_Y()].Value.ToString()) - 1;
                     if (e.KeyCode == Keys.Down) MODULE_dataGridView1[3, MODULE_Get_Y()].Value = int.Parse(MODULE_dataGridView1[3, MODULE_Get_Y()].Value.ToString()) + 1;
-                    TempBool = true;
-                    TempX = s_mo_KeyRect.Line_X_Num;
-                    TempY = MODULE_Get_Y();
+                    b_CellNudged = true;
+                    NudgedCellX = s_mo_KeyRect.Line_X_Num;
+                    NudgedCellY = MODULE_Get_Y();
                     MODULE_Paint(null, null);
                 }
             }

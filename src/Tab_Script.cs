@@ -66,7 +66,7 @@ void EVENT_Add( object sender, DataGridViewRowsAddedEventArgs e )
 
     public void LoadData()
       {
-      string                   Name;
+      string                   Script;
 
       DataGridView             DGV = SCRIPT_dataGridView;
 
@@ -75,9 +75,9 @@ void EVENT_Add( object sender, DataGridViewRowsAddedEventArgs e )
       // Clearing first keeps a reload from appending rows after the old ones.
       DGV.Rows.Clear();
 
-      Dictionary<string, string> di_Account   = SingleValue.GetInstance().dataClass.azProject.di_Script;
+      Dictionary<string, string> di_Script   = SingleValue.GetInstance().dataClass.azProject.di_Script;
 
-      foreach(string key in di_Account.Keys) 
+      foreach(string key in di_Script.Keys) 
           {
           DGV.Rows.Add();
 
@@ -85,12 +85,12 @@ void EVENT_Add( object sender, DataGridViewRowsAddedEventArgs e )
           // last one.
           index    = DGV.Rows.Count - 1;
 
-          Name     = "";
+          Script   = "";
 
           // The key comes from Keys, so this lookup always finds a value.
-          di_Account.TryGetValue(key, out Name);
+          di_Script.TryGetValue(key, out Script);
           DGV[0,index].Value = key;
-          DGV[1,index].Value = Name;
+          DGV[1,index].Value = Script;
 
       }
       }

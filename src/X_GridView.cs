@@ -15,23 +15,23 @@ namespace SpriteTool
     {
         // Animation Tab에 나오는 정보 모아둔 곳
         public UNDO m_UNDO;
-        private float m; // LAYER의 바 하나 하나의 초 단위
+        private float m_Tick; // LAYER의 바 하나 하나의 초 단위
         public float Tick { // 초 단위
-            get { return m; }
-            set { m = value; }
+            get { return m_Tick; }
+            set { m_Tick = value; }
         }
 
-        private int n;
+        private int m_TimeCursor;
         public int TimeCursor
         {
-            get { return n; }
-            set { n = value; }
+            get { return m_TimeCursor; }
+            set { m_TimeCursor = value; }
         }
-        private float o;
+        private float m_TimeMAX;
         public float TimeMAX
         {
-            get { return o; }
-            set { o = value; }
+            get { return m_TimeMAX; }
+            set { m_TimeMAX = value; }
         }
 
         public Dictionary<AzAnimation, UNDO> di_Scene = new Dictionary<AzAnimation, UNDO>();
@@ -235,7 +235,7 @@ namespace SpriteTool
                         // The module ID divided by 10000 selects the layer kind: 1 sprite, 2 event
                         // box, 3 tag. The same rule is used in DrawFrame and TICK_ADD.
                         int ticktype = int.Parse(Animation.List_LAYER[i].s_ModuleID) / 10000;
-                        System.Drawing.Brush c1 = MSGbrush;
+                        System.Drawing.Brush nameBrush = MSGbrush;
                         switch (ticktype)
                         {
                             case 1:
@@ -246,7 +246,7 @@ namespace SpriteTool
                                 else
                                 {
                                     id = Animation.List_LAYER[i].s_ModuleID + "가 없음!!";
-                                    c1 = ERRbrush;
+                                    nameBrush = ERRbrush;
                                 }
                                 break;
                             case 2:
@@ -256,7 +256,7 @@ namespace SpriteTool
                                 else
                                 {
                                     id = Animation.List_LAYER[i].s_ModuleID + "가 없음!!";
-                                    c1 = ERRbrush;
+                                    nameBrush = ERRbrush;
                                 }
                                 break;
                             case 3:
@@ -266,13 +266,13 @@ namespace SpriteTool
                                 else
                                 {
                                     id = Animation.List_LAYER[i].s_ModuleID + "가 없음!!";
-                                    c1 = ERRbrush;
+                                    nameBrush = ERRbrush;
                                 }
                                 break;
                         }
                         gB.SetClip(new Rectangle(0, pos.Ypos, pos.Xpos, panel.Height)); //잘라내기 시전
                         var rect = new Rectangle(15, pos.Ypos + i * pos.H + (pos.H - (int)FLOAT((font_Name.GetHeight()) + 0.1f)) - SCR().Y, (pos.Xpos - 18) - 15, (int)(font_Name.GetHeight() + 0.1f));
-                        gB.DrawString(id, font_Name, c1, rect);
+                        gB.DrawString(id, font_Name, nameBrush, rect);
 
                         gB.DrawImage(ticktype == 1 ? bm_Icon_image : ticktype == 2 ? bm_Icon_event : bm_Icon_slot, 1, 1 + pos.Ypos + i * pos.H - SCR().Y);
                     }
