@@ -887,7 +887,7 @@ namespace SpriteTool
         /// </summary>
         private int MODULE_VIEW_GetSelect(int X)
         {
-            return ((X - 5) / 70) + ANI_MODULE_ScrollBar1.Value;
+            return ((X - 5) / (int)M_V._WIDTH) + ANI_MODULE_ScrollBar1.Value;
         }
         Bitmap fm_Buffer;
         Graphics fm_gB;
@@ -919,7 +919,7 @@ namespace SpriteTool
             ANI_MODULE_ScrollBar1.Maximum = dataGridView.RowCount;
             // LargeChange is the number of whole 70 px thumbnails that fit, and the loop draws at
             // most that many from the scroll position.
-            ANI_MODULE_ScrollBar1.LargeChange = MODULE_VIEW.Width / (int)70;
+            ANI_MODULE_ScrollBar1.LargeChange = MODULE_VIEW.Width / (int)M_V._WIDTH;
             if (ANI_MODULE_ScrollBar1.Maximum == 0) return;
             fm_gB.FillRectangle(BGbrush, 0, 0, MODULE_VIEW.Width, MODULE_VIEW.Height);
             for (int i = ANI_MODULE_ScrollBar1.Value, o = 0; o < ANI_MODULE_ScrollBar1.LargeChange
@@ -932,11 +932,11 @@ namespace SpriteTool
                 if (num2 == i + o)
                 {
                     using (Pen selectPen = new Pen(Color.FromArgb(100, 0, 0)))
-                        fm_gB.DrawRectangle(selectPen, (o * 70) + 4, 4, 61, 61);
+                        fm_gB.DrawRectangle(selectPen, (o * (int)M_V._WIDTH) + 4, 4, 61, 61);
                     using (SolidBrush selectBrush = new SolidBrush(Color.FromArgb(100, 100, 100)))
-                        fm_gB.FillRectangle(selectBrush, (o * 70) + 5, 5, 60, 60);
+                        fm_gB.FillRectangle(selectBrush, (o * (int)M_V._WIDTH) + 5, 5, 60, 60);
                 }
-                fm_gB.DrawImage(fm_bitmap, new Rectangle((o * 70) + 5, 5, 60, 60), new Rectangle(x, y, width, height), GraphicsUnit.Pixel);
+                fm_gB.DrawImage(fm_bitmap, new Rectangle((o * (int)M_V._WIDTH) + 5, 5, 60, 60), new Rectangle(x, y, width, height), GraphicsUnit.Pixel);
             }
             fm_g.DrawImage(fm_Buffer, 0, 0);
         }

@@ -7,8 +7,7 @@ namespace SpriteTool
     public class UNDO
     {
         /// <summary>
-        /// History holds at most this many snapshots; the literal 19 used below must stay equal to
-        /// UNDO_MAX - 1.
+        /// History holds at most this many snapshots.
         /// </summary>
         const int UNDO_MAX = 20;
         private List<AzLayer>[] DO_ARRAY = new List<AzLayer>[UNDO_MAX];
@@ -29,11 +28,11 @@ namespace SpriteTool
             if (DO_NUM >= UNDO_MAX)
             {
                 DO_ARRAY[0] = null;
-                for (int i = 0; i < 19; ++i)
+                for (int i = 0; i < UNDO_MAX - 1; ++i)
                 {
                     DO_ARRAY[i] = DO_ARRAY[i + 1];
                 }
-                DO_NUM = 19;
+                DO_NUM = UNDO_MAX - 1;
             }
             DO_ARRAY[DO_NUM] = deepCopy(Origin);
             Console.WriteLine("SaveDo:" + DO_NUM);
@@ -63,7 +62,7 @@ namespace SpriteTool
         public bool ReDo(ref List<AzLayer> Origin)
         {
             // The bound check comes first so DO_NUM + 1 never indexes past the array.
-            if (DO_NUM < 19 && DO_ARRAY[DO_NUM + 1] != null)
+            if (DO_NUM < UNDO_MAX - 1 && DO_ARRAY[DO_NUM + 1] != null)
             {
                 DO_NUM++;
                 Origin = deepCopy(DO_ARRAY[DO_NUM]);

@@ -1077,9 +1077,8 @@ namespace SpriteTool
         /// <param name="e"></param>
         public void SetObject(MouseEventArgs e, MOUSE EN_mouse, ref DRAG st_Drag)
         {
-            // The frame delta divides by 10, the default pos.W, rather than by pos.W itself.
             int preLayerNum = (st_Drag.Pt_StartPos.Y - pos.Ypos + SCR().Y) / pos.H;
-            int preFrameNum = (e.X - st_Drag.Pt_StartPos.X) / 10;
+            int preFrameNum = (e.X - st_Drag.Pt_StartPos.X) / pos.W;
             switch (st_Drag.ID)
             {
                 // GetFrame returns -1 left of the grid, so the cursor is clamped to 0.
