@@ -112,10 +112,6 @@ namespace SpriteTool
                         {
                             return Slave;
                         }
-                        string s = "";
-                        for (int ii = 0; ii < c_Master - c_Slave; ii++)
-                            s += @"..\";
-
                         return @"..\..\obj\abc.bmp";
                     }
                     else
@@ -614,7 +610,7 @@ namespace SpriteTool
         {
             // A click left of pos.Xpos is on the layer name column, so only the layer items show
             // there; elsewhere only the tick items show.
-            bool layOption = x_GridView.Pt_NowPos.X < x_GridView.pos.Xpos ? true : false;
+            bool layOption = x_GridView.Pt_NowPos.X < x_GridView.pos.Xpos;
             ToolStripMenuItem_Copy.Visible = !layOption;
             ToolStripMenuItem_Paste.Visible = !layOption;
             ToolStripMenuItem_Edit.Visible = !layOption;
@@ -663,10 +659,9 @@ namespace SpriteTool
                         break;
                     case "레이어 복사":
                         {
-                            List<AzLayer> tempLayer = new List<AzLayer>();
                             // The layer is deep-copied so the inserted duplicate shares no ticks
                             // with the original.
-                            tempLayer = x_GridView.m_UNDO.deepCopy(x_GridView.Animation.List_LAYER);
+                            List<AzLayer> tempLayer = x_GridView.m_UNDO.deepCopy(x_GridView.Animation.List_LAYER);
                             x_GridView.Animation.List_LAYER.Insert(x_GridView.Pt_Arrow.X, tempLayer[x_GridView.Pt_Arrow.X]);
 
                             x_GridView.m_UNDO.SaveDo(x_GridView.Animation.List_LAYER);
@@ -1195,7 +1190,7 @@ namespace SpriteTool
             // i holds the fraction in hundredths, 0 to 99. It is printed as two digits so that 5
             // becomes ".05" and not ".5".
             int i = (num1024 % 1024 * 100) / 1024;
-            return (isMinus ? "-" : "") + ((int)(num1024 / 1024)) + "." + i / 10 + i % 10;
+            return (isMinus ? "-" : "") + (num1024 / 1024) + "." + i / 10 + i % 10;
         }
         /// <summary>
         /// Parses "whole.digits" into 1/1024 units one digit at a time, each digit adding
@@ -1227,15 +1222,9 @@ namespace SpriteTool
         /// </summary>
         private void buttonGL_EditMode(object sender, EventArgs e)
         {
-            Button GL1 = buttonGL_1;
-            Button GL2 = buttonGL_2;
-            Button GL3 = buttonGL_3;
-            Button GL4 = buttonGL_4;
-            Button GL10 = buttonGL_10;
-            Button GL11 = buttonGL_11;
             Size DefaultSize = new Size(28, 27);
             Size ChangeSize = new Size(33, 27);
-            GL11.Size = GL10.Size = GL4.Size = GL3.Size = GL2.Size = GL1.Size = DefaultSize;
+            buttonGL_11.Size = buttonGL_10.Size = buttonGL_4.Size = buttonGL_3.Size = buttonGL_2.Size = buttonGL_1.Size = DefaultSize;
             ((Button)sender).Size = ChangeSize;
             if (sender == buttonGL_1)
             {
@@ -1303,7 +1292,6 @@ namespace SpriteTool
         private void button_eventAdd_Click(object sender, EventArgs e)
         {
 
-            int[] intt = new int[Event_GridView.SelectedRows.Count];
             for (int i = 0; i < Event_GridView.SelectedRows.Count; i++)
             {
                 AzLayer layer = new AzLayer();
@@ -1316,7 +1304,6 @@ namespace SpriteTool
 
         private void button_slotAdd_Click(object sender, EventArgs e)
         {
-            int[] intt = new int[Slot_GridView.SelectedRows.Count];
             for (int i = 0; i < Slot_GridView.SelectedRows.Count; i++)
             {
                 AzLayer layer = new AzLayer();

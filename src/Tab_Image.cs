@@ -827,7 +827,7 @@ namespace SpriteTool
         private void MODULE_trackBar1_Scroll(object sender, EventArgs e)
         {
             // Trackbar value 10 shows as 100%, so the trackbar holds zoom times ten.
-            MODULE_label_Zoom.Text = (string)(MODULE_trackBar1.Value * 10 + "%");
+            MODULE_label_Zoom.Text = MODULE_trackBar1.Value * 10 + "%";
             MODULE_Paint(null, null);
         }
         private void MODULE_BUTTON(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using JsonExSerializer;
 using System;
 using System.Collections.Generic;
-using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -225,7 +224,7 @@ namespace SpriteTool
             AzTag tag = null;
             // Only the first bitmap in di_Bitmap is used for the labels because of the break at
             // the end. A non-numeric module ID throws, and the catch skips that label.
-            foreach (AzBitmap temp in (SingleValue.GetInstance().dataClass.azProject.di_Bitmap as IDictionary).Values)
+            foreach (AzBitmap temp in SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Values)
             {
                 azB = temp;
                 for (int i = 0; i < Animation.List_LAYER.Count; i++)
@@ -431,7 +430,7 @@ namespace SpriteTool
 			SingleValue.GetInstance().dataClass.azProject.di_Animation.TryGetValue(ani_id, out ani);
 
             // Animation Tab의 Bitmap 가져오기
-            foreach (AzBitmap temp in (SingleValue.GetInstance().dataClass.azProject.di_Bitmap as IDictionary).Values)
+            foreach (AzBitmap temp in SingleValue.GetInstance().dataClass.azProject.di_Bitmap.Values)
             {
                 azB = temp;
             }
@@ -726,7 +725,7 @@ namespace SpriteTool
                 SingleValue.GetInstance().dataClass.azProject.di_Animation.TryGetValue(azT.m_strLinkAni, out ani);
                 if (ani != null)
                 {
-                    DrawFrame(ani.s_Name, (int)rateTick.i_Frame, m);
+                    DrawFrame(ani.s_Name, rateTick.i_Frame, m);
                 }
             } else
             {
@@ -1037,7 +1036,7 @@ namespace SpriteTool
                     {
                         if (Animation.List_LAYER[i_layer].List_TICK[i].i_Frame == i_frame)
                         {
-                            st_Drag.i_FrameStart = (int)Animation.List_LAYER[i_layer].List_TICK[i].i_Frame; // 해당 레이어 틱 시작 프레임 보관
+                            st_Drag.i_FrameStart = Animation.List_LAYER[i_layer].List_TICK[i].i_Frame; // 해당 레이어 틱 시작 프레임 보관
                             st_Drag.ObjectNum = i;                 // 해당 레이어(Layer) 위치
 
                             // A right click does not change Pt_Arrow. It only records the tick so
@@ -1335,7 +1334,7 @@ namespace SpriteTool
 
             // 움직임 ID
             tickM.i_TickType = tickA.i_TickType;
-            tickM.i_Frame = (int)frame;
+            tickM.i_Frame = frame;
             tickM.b_LinkNext = true;
 
             tickM.pt_1024Position.X = tickA.pt_1024Position.X + (((tickB.pt_1024Position.X - tickA.pt_1024Position.X) * iX) >> 8);
